@@ -1,0 +1,44 @@
+namespace NORSANEX {
+using NORSANEX;
+using Core;
+using EntityBase;
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Native subclass of the message dictionary. The base gets the upcast pointer and this class keeps
+/// its own. The inherited finalizer dispatches to this override.
+/// </summary>
+public class Int64_MessageBase_ObjectMap : Int64_MessageBase_Map_ObjectDictionary {
+  private global::System.Runtime.InteropServices.HandleRef swigCPtr;
+
+  internal Int64_MessageBase_ObjectMap(IntPtr cPtr, bool cMemoryOwn) : base(NORSANEXToolKitPINVOKE.Int64_MessageBase_ObjectMap_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  internal static global::System.Runtime.InteropServices.HandleRef getCPtr(Int64_MessageBase_ObjectMap obj) {
+    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        // Clearing the shared flag first leaves base.Dispose only zeroing its handle, so the map
+        // is deleted once.
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          NORSANEXToolKitPINVOKE.delete_Int64_MessageBase_ObjectMap(swigCPtr);
+        }
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+
+  public Int64_MessageBase_ObjectMap() : this(NORSANEXToolKitPINVOKE.new_Int64_MessageBase_ObjectMap(), true) {
+  }
+
+}
+
+}
