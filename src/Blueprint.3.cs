@@ -1,5 +1,5 @@
 namespace NORSANEX {
-    using NORSANEXInterop;
+    using NORSANEX;
     using System.Windows;
     using System.Windows.Media.Animation;
     using System.Security.Cryptography;

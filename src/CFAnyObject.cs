@@ -2,7 +2,6 @@ namespace NORSANEX {
 
 using System;
 using System.Runtime.InteropServices;
-using Swift;
 
 /// <summary>
 /// Keeps its own pointer to the native object, while the base class holds the same object through

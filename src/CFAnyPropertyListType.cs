@@ -2,7 +2,6 @@ namespace NORSANEX {
 
 using System;
 using System.Runtime.InteropServices;
-using Swift;
 
 public class CFAnyPropertyListType : CFPropertyListBase {
   private HandleRef swigCPtr;

@@ -2,7 +2,6 @@ namespace NORSANEX {
 
 using System;
 using System.Runtime.InteropServices;
-using Swift;
 /// <summary>
 /// Only the internal constructor exists. Instances come from the toolkit, while the static readers
 /// return CFArray.

@@ -2,7 +2,6 @@ namespace NORSANEX {
 
 using System;
 using System.Runtime.InteropServices;
-using Swift;
 
 /// <summary>
 /// Wraps a native object pointer. Other wrappers take it in their constructors as the source value.

@@ -2,7 +2,6 @@ namespace NORSANEX {
 
 using System;
 using System.Runtime.InteropServices;
-using Swift;
 
 /// <summary>
 /// Derives from CFBooleanPropertyListType and keeps its own derived pointer beside the base's

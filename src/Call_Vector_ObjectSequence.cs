@@ -2,7 +2,6 @@ namespace NORSANEX {
 
 using System;
 using System.Runtime.InteropServices;
-using Swift;
 
 public class Call_Vector_ObjectSequence : ObjectSequenceBase<Call>, IDisposable {
   private HandleRef swigCPtr;

@@ -1,7 +1,5 @@
 namespace NORSANEX {
 using NORSANEX;
-using Core;
-using EntityBase;
 
 using System;
 using System.Runtime.InteropServices;

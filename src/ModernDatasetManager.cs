@@ -1,7 +1,7 @@
 namespace NORSANEX
 {
     using BetterDP;
-    using NORSANEXInterop;
+    using NORSANEX;
     using System;
     using System.Collections.Generic;
     using System.Runtime.InteropServices;

@@ -2,7 +2,7 @@ using System;
 using System.Globalization;
 using System.Windows.Data;
 using System.Windows.Markup;
-using NORSANEXInterop;
+using NORSANEX;
 
 namespace NORSANEX.Converters
 {
@@ -29,21 +29,21 @@ if (value == null)
 return "";
 }
 
-var type = NORSANEXInterop.SizePrefix.Binary;
+var type = NORSANEX.SizePrefix.Binary;
 if ((parameter as string)?.ToLower() == "decimal")
 {
-type = NORSANEXInterop.SizePrefix.Decimal;
+type = NORSANEX.SizePrefix.Decimal;
 }
 
 // A long is converted through ulong, so a negative count becomes a very large number.
 if (value is long)
 {
-return NORSANEXInterop.NORSANEXToolKit.bytesToHumanReadable((ulong)(long)value, type);
+return NORSANEX.NORSANEXToolKit.bytesToHumanReadable((ulong)(long)value, type);
 }
 else
 {
 // Any other boxed type than ulong throws an InvalidCastException at the unbox.
-return NORSANEXInterop.NORSANEXToolKit.bytesToHumanReadable((ulong)value, type);
+return NORSANEX.NORSANEXToolKit.bytesToHumanReadable((ulong)value, type);
 }
 }
 

@@ -5,7 +5,6 @@ using System.Windows.Data;
 using System.Globalization;
 using System.Windows.Markup;
 
-using NORSANEX.Localization;
 
 namespace NORSANEX.Converters
 {

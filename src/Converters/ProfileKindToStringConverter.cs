@@ -3,7 +3,6 @@ using System.Xaml;
 using System.Windows.Data;
 using System.Windows.Markup;
 
-using NORSANEX.Localization;
 
 namespace NORSANEX.Converters
 {

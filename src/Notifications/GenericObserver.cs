@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
-using DDNAUIManager;
 
 
 namespace NORSANEX.Notifications
@@ -120,7 +119,7 @@ namespace NORSANEX.Notifications
 			{
                 if( TypeHelper.isUINotification( notification ) )
                 {
-                    HandleRef notificationCPtr = NORSANEXInterop.Notification.getCPtr( notification );
+                    HandleRef notificationCPtr = NORSANEX.Notification.getCPtr( notification );
                     UINotification uiNotification = new UINotification( notificationCPtr.Handle, false );
                     this.NotificationDelegate( uiNotification );
                     return;

@@ -1,5 +1,4 @@
 using System;
-using NORSANEX.Collections;
 using NORSANEX.CSharp.Runtime.InteropServices.Marshalers;
 
 namespace NORSANEX.Data.Generic
