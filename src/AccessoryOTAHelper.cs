@@ -1,5 +1,24 @@
 namespace NORSANEX {
     public class AccessoryOTAHelper : CoreObject {
+        private System.Runtime.InteropServices.HandleRef swigCPtr;
+
+        internal AccessoryOTAHelper(System.IntPtr cPtr, bool cMemoryOwn) : base(NORSANEXToolKitPINVOKE.AccessoryOTAHelper_SWIGUpcast(cPtr), cMemoryOwn) {
+            swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+        }
+
+        protected override void Dispose(bool disposing) {
+            lock(this) {
+                if (swigCPtr.Handle != System.IntPtr.Zero) {
+                    if (swigCMemOwn) {
+                        swigCMemOwn = false;
+                        NORSANEXToolKitPINVOKE.delete_AccessoryOTAHelper(swigCPtr);
+                    }
+                    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
+                }
+                base.Dispose(disposing);
+            }
+        }
+
         /// <summary>
         /// The native call reports failure only through the pending-exception slot, not as a return
         /// value.

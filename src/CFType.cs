@@ -10,23 +10,14 @@ namespace NORSANEX {
 public class CFType : IEquatable<CFType>, IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
-  /// <summary>
-  /// Returns false whenever either operand is null, even when both are. Code here tests for null
-  /// with (object)x == null.
-  /// </summary>
   public static bool operator == (CFType o1, CFType o2) {
-    if ((Object)o1 == null || (Object)o2 == null) return false;
     if ((Object)o1 == (Object)o2) return true;
+    if ((Object)o1 == null || (Object)o2 == null) return false;
     return o1.Equals(o2);
   }
 
-  /// <summary>
-  /// Also false when either operand is null, so != is not always the negation of ==.
-  /// </summary>
   public static bool operator != (CFType o1, CFType o2) {
-    if ((Object)o1 == null || (Object)o2 == null) return false;
-    if ((Object)o1 == (Object)o2) return false;
-    return !o1.Equals(o2);
+    return !(o1 == o2);
   }
   bool IEquatable<CFType>.Equals(CFType o) {
     if ((Object)o == null) return false;

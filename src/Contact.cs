@@ -45,7 +45,7 @@ namespace NORSANEX
 
 		public global::NORSANEX.ContactStore.Kind StoreKind
 		{
-			get {return HasSwigHandle() ? global::NORSANEX.ContactStore.Kind.KindUnknown : (global::NORSANEX.ContactStore.Kind.KindUnknown);}
+			get {return HasSwigHandle() ? store()?.StoreKind ?? global::NORSANEX.ContactStore.Kind.KindUnknown : (global::NORSANEX.ContactStore.Kind.KindUnknown);}
 		}
 
 		public string FirstName

@@ -25,7 +25,7 @@ public class ContactGroup : CoreObject, System.ComponentModel.INotifyPropertyCha
   public ContactStore.Kind StoreKind {
     get {
       if(!HasSwigHandle() ) return ContactStore.Kind.KindUnknown;
-      return ContactStore.Kind.KindUnknown;
+      return Store?.StoreKind ?? ContactStore.Kind.KindUnknown;
     }
   }
   public long Uid {

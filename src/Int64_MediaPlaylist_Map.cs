@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 /// Dictionary view over a native map of 64-bit ids to playlists; every operation goes to native
 /// code through swigCPtr, and nothing is cached on the managed side.
 /// </summary>
-public class Int64_MediaPlaylist_Map : IDisposable, System.Collections.Generic.IDictionary<long, MediaPlaylist> {
+public class Int64_MediaPlaylist_Map : IDisposable, System.Collections.Generic.IDictionary<long, CPPMediaPlaylist> {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
@@ -47,7 +47,7 @@ public class Int64_MediaPlaylist_Map : IDisposable, System.Collections.Generic.I
     }
   }
 
-  public MediaPlaylist this[long key]
+  public CPPMediaPlaylist this[long key]
   {
     get { return getitem(key); }
     set { setitem(key,value); }
@@ -57,7 +57,7 @@ public class Int64_MediaPlaylist_Map : IDisposable, System.Collections.Generic.I
   /// Checks ContainsKey first because the indexer does not report a missing key to the caller in
   /// any way this method could catch.
   /// </summary>
-  public bool TryGetValue(long key, out MediaPlaylist value)
+  public bool TryGetValue(long key, out CPPMediaPlaylist value)
   {
     if (this.ContainsKey(key))
     {
@@ -100,43 +100,43 @@ public class Int64_MediaPlaylist_Map : IDisposable, System.Collections.Generic.I
       }
   }
 
-  public System.Collections.Generic.ICollection<MediaPlaylist> Values {
+  public System.Collections.Generic.ICollection<CPPMediaPlaylist> Values {
     get {
-      System.Collections.Generic.ICollection<MediaPlaylist> vals = new System.Collections.Generic.List<MediaPlaylist>();
+      System.Collections.Generic.ICollection<CPPMediaPlaylist> vals = new System.Collections.Generic.List<CPPMediaPlaylist>();
       // Goes through the enumerator, so each value costs one native lookup after a full key
       // snapshot.
-      foreach (System.Collections.Generic.KeyValuePair<long, MediaPlaylist> pair in this)
+      foreach (System.Collections.Generic.KeyValuePair<long, CPPMediaPlaylist> pair in this)
         vals.Add(pair.Value);
 
       return vals;
     }
   }
 
-  public void Add(System.Collections.Generic.KeyValuePair<long, MediaPlaylist> item) {
+  public void Add(System.Collections.Generic.KeyValuePair<long, CPPMediaPlaylist> item) {
     Add(item.Key, item.Value);
   }
 
-  public bool Remove(System.Collections.Generic.KeyValuePair<long, MediaPlaylist> item) {
+  public bool Remove(System.Collections.Generic.KeyValuePair<long, CPPMediaPlaylist> item) {
     // Removes only when the stored value matches item.Value, so a key that maps to some other
     // playlist is left alone.
     return (Contains(item) && Remove(item.Key));
   }
 
-  public bool Contains(System.Collections.Generic.KeyValuePair<long, MediaPlaylist> item) {
+  public bool Contains(System.Collections.Generic.KeyValuePair<long, CPPMediaPlaylist> item) {
     // Compares references, and every getitem returns a new wrapper, so this is true only when both
-    // sides are null unless MediaPlaylist overrides ==.
+    // sides are null unless CPPMediaPlaylist overrides ==.
     if (this[item.Key] == item.Value)
       return true;
     else
       return false;
   }
 
-  public void CopyTo(System.Collections.Generic.KeyValuePair<long, MediaPlaylist>[] array)
+  public void CopyTo(System.Collections.Generic.KeyValuePair<long, CPPMediaPlaylist>[] array)
   {
     CopyTo(array, 0);
   }
 
-  public void CopyTo(System.Collections.Generic.KeyValuePair<long, MediaPlaylist>[] array, int arrayIndex)
+  public void CopyTo(System.Collections.Generic.KeyValuePair<long, CPPMediaPlaylist>[] array, int arrayIndex)
   {
     if (array == null)
       throw new System.ArgumentNullException("array");
@@ -153,11 +153,11 @@ public class Int64_MediaPlaylist_Map : IDisposable, System.Collections.Generic.I
     System.Collections.Generic.IList<long> keyList = new System.Collections.Generic.List<long>(this.Keys);
     for (int i = 0; i < keyList.Count; i++) {
       long currentKey = keyList[i];
-      array.SetValue(new System.Collections.Generic.KeyValuePair<long, MediaPlaylist>(currentKey, this[currentKey]), arrayIndex+i);
+      array.SetValue(new System.Collections.Generic.KeyValuePair<long, CPPMediaPlaylist>(currentKey, this[currentKey]), arrayIndex+i);
     }
   }
 
-  System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<long, MediaPlaylist>> System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<long,MediaPlaylist>>.GetEnumerator() {
+  System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<long, CPPMediaPlaylist>> System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<long,CPPMediaPlaylist>>.GetEnumerator() {
     return new Int64_MediaPlaylist_MapEnumerator(this);
   }
 
@@ -174,7 +174,7 @@ public class Int64_MediaPlaylist_Map : IDisposable, System.Collections.Generic.I
   /// whenever the collection is modified. This has been done for changes in the size of the
   /// collection but not when one of the elements of the collection is modified as it is a bit
   /// tricky to detect unmanaged code that modifies the collection under our feet.
-  public sealed class Int64_MediaPlaylist_MapEnumerator : System.Collections.IEnumerator, System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<long, MediaPlaylist>>
+  public sealed class Int64_MediaPlaylist_MapEnumerator : System.Collections.IEnumerator, System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<long, CPPMediaPlaylist>>
   {
     private Int64_MediaPlaylist_Map collectionRef;
     private System.Collections.Generic.IList<long> keyCollection;
@@ -193,7 +193,7 @@ public class Int64_MediaPlaylist_Map : IDisposable, System.Collections.Generic.I
     }
 
     // Type-safe iterator Current
-    public System.Collections.Generic.KeyValuePair<long, MediaPlaylist> Current {
+    public System.Collections.Generic.KeyValuePair<long, CPPMediaPlaylist> Current {
       get {
         if (currentIndex == -1)
           throw new System.InvalidOperationException("Enumeration not started.");
@@ -203,7 +203,7 @@ public class Int64_MediaPlaylist_Map : IDisposable, System.Collections.Generic.I
           throw new System.InvalidOperationException("Enumeration finished.");
         if (currentObject == null)
           throw new System.InvalidOperationException("Collection modified.");
-        return (System.Collections.Generic.KeyValuePair<long, MediaPlaylist>)currentObject;
+        return (System.Collections.Generic.KeyValuePair<long, CPPMediaPlaylist>)currentObject;
       }
     }
 
@@ -222,7 +222,7 @@ public class Int64_MediaPlaylist_Map : IDisposable, System.Collections.Generic.I
       if (moveOkay) {
         currentIndex++;
         long currentKey = keyCollection[currentIndex];
-        currentObject = new System.Collections.Generic.KeyValuePair<long, MediaPlaylist>(currentKey, collectionRef[currentKey]);
+        currentObject = new System.Collections.Generic.KeyValuePair<long, CPPMediaPlaylist>(currentKey, collectionRef[currentKey]);
       } else {
         currentObject = null;
       }
@@ -266,26 +266,26 @@ public class Int64_MediaPlaylist_Map : IDisposable, System.Collections.Generic.I
     NORSANEXToolKitPINVOKE.Int64_MediaPlaylist_Map_Clear(swigCPtr);
   }
 
-  private MediaPlaylist getitem(long key) {
+  private CPPMediaPlaylist getitem(long key) {
     IntPtr cPtr = NORSANEXToolKitPINVOKE.Int64_MediaPlaylist_Map_getitem(swigCPtr, key);
     // The wrapper does not own the playlist and stays valid only while the map holds that entry.
-    MediaPlaylist ret = (cPtr == IntPtr.Zero) ? null : new MediaPlaylist(cPtr, false);
+    CPPMediaPlaylist ret = (cPtr == IntPtr.Zero) ? null : new CPPMediaPlaylist(cPtr, false);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  private void setitem(long key, MediaPlaylist x) {
+  private void setitem(long key, CPPMediaPlaylist x) {
     // The call is not followed by a pending-exception check, so a native failure here is not
     // raised.
-    NORSANEXToolKitPINVOKE.Int64_MediaPlaylist_Map_setitem(swigCPtr, key, MediaPlaylist.getCPtr(x));
+    NORSANEXToolKitPINVOKE.Int64_MediaPlaylist_Map_setitem(swigCPtr, key, CPPMediaPlaylist.getCPtr(x));
   }
 
   public bool ContainsKey(long key) {
     return NORSANEXToolKitPINVOKE.Int64_MediaPlaylist_Map_ContainsKey(swigCPtr, key);
   }
 
-  public void Add(long key, MediaPlaylist val) {
-    NORSANEXToolKitPINVOKE.Int64_MediaPlaylist_Map_Add(swigCPtr, key, MediaPlaylist.getCPtr(val));
+  public void Add(long key, CPPMediaPlaylist val) {
+    NORSANEXToolKitPINVOKE.Int64_MediaPlaylist_Map_Add(swigCPtr, key, CPPMediaPlaylist.getCPtr(val));
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 /// Native dictionary-style container of playlists; its native begin/end iterators and key and value
 /// vectors come back as wrapper objects that free them on Dispose.
 /// </summary>
-public class Int64_MediaPlaylist_Map_ObjectDictionary : ObjectDictionaryBase<long, MediaPlaylist>, IDisposable {
+public class Int64_MediaPlaylist_Map_ObjectDictionary : ObjectDictionaryBase<long, CPPMediaPlaylist>, IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
@@ -79,8 +79,8 @@ public class Int64_MediaPlaylist_Map_ObjectDictionary : ObjectDictionaryBase<lon
     return new Int64_Vector(NORSANEXToolKitPINVOKE.Int64_MediaPlaylist_Map_ObjectDictionary_allKeys(swigCPtr), true);
   }
 
-  public MediaPlaylist_ObjectVector allValues() {
-    return new MediaPlaylist_ObjectVector(NORSANEXToolKitPINVOKE.Int64_MediaPlaylist_Map_ObjectDictionary_allValues(swigCPtr), true);
+  public CPPMediaPlaylist_ObjectVector allValues() {
+    return new CPPMediaPlaylist_ObjectVector(NORSANEXToolKitPINVOKE.Int64_MediaPlaylist_Map_ObjectDictionary_allValues(swigCPtr), true);
   }
 
   public ulong count() {
@@ -91,15 +91,15 @@ public class Int64_MediaPlaylist_Map_ObjectDictionary : ObjectDictionaryBase<lon
     return NORSANEXToolKitPINVOKE.Int64_MediaPlaylist_Map_ObjectDictionary_keyExists(swigCPtr, key);
   }
 
-  public MediaPlaylist objectForKey(long key) {
+  public CPPMediaPlaylist objectForKey(long key) {
     IntPtr cPtr = NORSANEXToolKitPINVOKE.Int64_MediaPlaylist_Map_ObjectDictionary_objectForKey(swigCPtr, key);
     // The returned wrapper does not own the playlist; null means native code returned no object
     // for that key.
-    return (cPtr == IntPtr.Zero) ? null : new MediaPlaylist(cPtr, false);
+    return (cPtr == IntPtr.Zero) ? null : new CPPMediaPlaylist(cPtr, false);
   }
 
-  public void setObjectForKey(MediaPlaylist arg0, long key) {
-    NORSANEXToolKitPINVOKE.Int64_MediaPlaylist_Map_ObjectDictionary_setObjectForKey__SWIG_0(swigCPtr, MediaPlaylist.getCPtr(arg0), key);
+  public void setObjectForKey(CPPMediaPlaylist arg0, long key) {
+    NORSANEXToolKitPINVOKE.Int64_MediaPlaylist_Map_ObjectDictionary_setObjectForKey__SWIG_0(swigCPtr, CPPMediaPlaylist.getCPtr(arg0), key);
   }
 
   public void setObjectForKey(SWIGTYPE_p_NORSANEX__Core__SafePointerT_std__remove_pointerT_NORSANEX__MediaPlaylist_p_t__type_t arg0, long key) {

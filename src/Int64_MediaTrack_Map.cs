@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 /// Dictionary view over a native map of 64-bit ids to tracks; it behaves like the playlist map in
 /// every respect.
 /// </summary>
-public class Int64_MediaTrack_Map : IDisposable, System.Collections.Generic.IDictionary<long, MediaTrack> {
+public class Int64_MediaTrack_Map : IDisposable, System.Collections.Generic.IDictionary<long, CPPMediaTrack> {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
@@ -42,7 +42,7 @@ public class Int64_MediaTrack_Map : IDisposable, System.Collections.Generic.IDic
     }
   }
 
-  public MediaTrack this[long key]
+  public CPPMediaTrack this[long key]
   {
     get { return getitem(key); }
     set { setitem(key,value); }
@@ -51,7 +51,7 @@ public class Int64_MediaTrack_Map : IDisposable, System.Collections.Generic.IDic
   /// <summary>
   /// Checks the key first, since the indexer gives the caller no usable sign of a missing key.
   /// </summary>
-  public bool TryGetValue(long key, out MediaTrack value)
+  public bool TryGetValue(long key, out CPPMediaTrack value)
   {
     if (this.ContainsKey(key))
     {
@@ -93,40 +93,40 @@ public class Int64_MediaTrack_Map : IDisposable, System.Collections.Generic.IDic
       }
   }
 
-  public System.Collections.Generic.ICollection<MediaTrack> Values {
+  public System.Collections.Generic.ICollection<CPPMediaTrack> Values {
     get {
-      System.Collections.Generic.ICollection<MediaTrack> vals = new System.Collections.Generic.List<MediaTrack>();
-      foreach (System.Collections.Generic.KeyValuePair<long, MediaTrack> pair in this)
+      System.Collections.Generic.ICollection<CPPMediaTrack> vals = new System.Collections.Generic.List<CPPMediaTrack>();
+      foreach (System.Collections.Generic.KeyValuePair<long, CPPMediaTrack> pair in this)
         vals.Add(pair.Value);
 
       return vals;
     }
   }
 
-  public void Add(System.Collections.Generic.KeyValuePair<long, MediaTrack> item) {
+  public void Add(System.Collections.Generic.KeyValuePair<long, CPPMediaTrack> item) {
     Add(item.Key, item.Value);
   }
 
-  public bool Remove(System.Collections.Generic.KeyValuePair<long, MediaTrack> item) {
+  public bool Remove(System.Collections.Generic.KeyValuePair<long, CPPMediaTrack> item) {
     // The pair is removed only when the stored value matches.
     return (Contains(item) && Remove(item.Key));
   }
 
-  public bool Contains(System.Collections.Generic.KeyValuePair<long, MediaTrack> item) {
+  public bool Contains(System.Collections.Generic.KeyValuePair<long, CPPMediaTrack> item) {
     // Reference comparison on freshly created wrappers, so this is true only for null values
-    // unless MediaTrack overrides ==.
+    // unless CPPMediaTrack overrides ==.
     if (this[item.Key] == item.Value)
       return true;
     else
       return false;
   }
 
-  public void CopyTo(System.Collections.Generic.KeyValuePair<long, MediaTrack>[] array)
+  public void CopyTo(System.Collections.Generic.KeyValuePair<long, CPPMediaTrack>[] array)
   {
     CopyTo(array, 0);
   }
 
-  public void CopyTo(System.Collections.Generic.KeyValuePair<long, MediaTrack>[] array, int arrayIndex)
+  public void CopyTo(System.Collections.Generic.KeyValuePair<long, CPPMediaTrack>[] array, int arrayIndex)
   {
     if (array == null)
       throw new System.ArgumentNullException("array");
@@ -142,11 +142,11 @@ public class Int64_MediaTrack_Map : IDisposable, System.Collections.Generic.IDic
     System.Collections.Generic.IList<long> keyList = new System.Collections.Generic.List<long>(this.Keys);
     for (int i = 0; i < keyList.Count; i++) {
       long currentKey = keyList[i];
-      array.SetValue(new System.Collections.Generic.KeyValuePair<long, MediaTrack>(currentKey, this[currentKey]), arrayIndex+i);
+      array.SetValue(new System.Collections.Generic.KeyValuePair<long, CPPMediaTrack>(currentKey, this[currentKey]), arrayIndex+i);
     }
   }
 
-  System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<long, MediaTrack>> System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<long,MediaTrack>>.GetEnumerator() {
+  System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<long, CPPMediaTrack>> System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<long,CPPMediaTrack>>.GetEnumerator() {
     return new Int64_MediaTrack_MapEnumerator(this);
   }
 
@@ -163,7 +163,7 @@ public class Int64_MediaTrack_Map : IDisposable, System.Collections.Generic.IDic
   /// whenever the collection is modified. This has been done for changes in the size of the
   /// collection but not when one of the elements of the collection is modified as it is a bit
   /// tricky to detect unmanaged code that modifies the collection under our feet.
-  public sealed class Int64_MediaTrack_MapEnumerator : System.Collections.IEnumerator, System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<long, MediaTrack>>
+  public sealed class Int64_MediaTrack_MapEnumerator : System.Collections.IEnumerator, System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<long, CPPMediaTrack>>
   {
     private Int64_MediaTrack_Map collectionRef;
     private System.Collections.Generic.IList<long> keyCollection;
@@ -181,7 +181,7 @@ public class Int64_MediaTrack_Map : IDisposable, System.Collections.Generic.IDic
     }
 
     // Type-safe iterator Current
-    public System.Collections.Generic.KeyValuePair<long, MediaTrack> Current {
+    public System.Collections.Generic.KeyValuePair<long, CPPMediaTrack> Current {
       get {
         if (currentIndex == -1)
           throw new System.InvalidOperationException("Enumeration not started.");
@@ -189,7 +189,7 @@ public class Int64_MediaTrack_Map : IDisposable, System.Collections.Generic.IDic
           throw new System.InvalidOperationException("Enumeration finished.");
         if (currentObject == null)
           throw new System.InvalidOperationException("Collection modified.");
-        return (System.Collections.Generic.KeyValuePair<long, MediaTrack>)currentObject;
+        return (System.Collections.Generic.KeyValuePair<long, CPPMediaTrack>)currentObject;
       }
     }
 
@@ -208,7 +208,7 @@ public class Int64_MediaTrack_Map : IDisposable, System.Collections.Generic.IDic
       if (moveOkay) {
         currentIndex++;
         long currentKey = keyCollection[currentIndex];
-        currentObject = new System.Collections.Generic.KeyValuePair<long, MediaTrack>(currentKey, collectionRef[currentKey]);
+        currentObject = new System.Collections.Generic.KeyValuePair<long, CPPMediaTrack>(currentKey, collectionRef[currentKey]);
       } else {
         currentObject = null;
       }
@@ -249,25 +249,25 @@ public class Int64_MediaTrack_Map : IDisposable, System.Collections.Generic.IDic
     NORSANEXToolKitPINVOKE.Int64_MediaTrack_Map_Clear(swigCPtr);
   }
 
-  private MediaTrack getitem(long key) {
+  private CPPMediaTrack getitem(long key) {
     IntPtr cPtr = NORSANEXToolKitPINVOKE.Int64_MediaTrack_Map_getitem(swigCPtr, key);
     // Non-owning wrapper, valid only while the entry stays in the map.
-    MediaTrack ret = (cPtr == IntPtr.Zero) ? null : new MediaTrack(cPtr, false);
+    CPPMediaTrack ret = (cPtr == IntPtr.Zero) ? null : new CPPMediaTrack(cPtr, false);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  private void setitem(long key, MediaTrack x) {
+  private void setitem(long key, CPPMediaTrack x) {
     // Native errors from this call are not checked for and are not raised.
-    NORSANEXToolKitPINVOKE.Int64_MediaTrack_Map_setitem(swigCPtr, key, MediaTrack.getCPtr(x));
+    NORSANEXToolKitPINVOKE.Int64_MediaTrack_Map_setitem(swigCPtr, key, CPPMediaTrack.getCPtr(x));
   }
 
   public bool ContainsKey(long key) {
     return NORSANEXToolKitPINVOKE.Int64_MediaTrack_Map_ContainsKey(swigCPtr, key);
   }
 
-  public void Add(long key, MediaTrack val) {
-    NORSANEXToolKitPINVOKE.Int64_MediaTrack_Map_Add(swigCPtr, key, MediaTrack.getCPtr(val));
+  public void Add(long key, CPPMediaTrack val) {
+    NORSANEXToolKitPINVOKE.Int64_MediaTrack_Map_Add(swigCPtr, key, CPPMediaTrack.getCPtr(val));
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -61,6 +61,7 @@ namespace NORSANEX
     [DllImport("NORSANEXToolKit", CharSet = CharSet.Unicode, CallingConvention = CallingConvention.StdCall)]
     private static extern IntPtr LH_92DC5BCF5804A402AF62677094686B80955A510C(string json, string checkoutID, string licenseCode);
     [DllImport("NORSANEXToolKit", CharSet = CharSet.Unicode, CallingConvention = CallingConvention.StdCall)]
+    [return: MarshalAs(UnmanagedType.I1)]
     private static extern bool  LH_BECE2C9AB1DF608B9EF4DC5DECA1F3E05D1E0641(string json);
 
     /// <summary>

@@ -161,7 +161,7 @@ namespace NORSANEX
 				p.Add(path);
 			}
 
-			CPPMediaTrack.Kind kind = isPodcast ? CPPMediaTrack.Kind.TRACK_KIND_PODCAST : CPPMediaTrack.Kind.TRACK_KIND_MUSIC;
+			CPPMediaTrack.Kind kind = isPodcast ? CPPMediaTrack.Kind.KindPodcast : CPPMediaTrack.Kind.KindSong;
 			return CPPObject.copyToDevice(p, kind).unsafePointer();
 		}
 

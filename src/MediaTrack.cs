@@ -93,20 +93,20 @@ namespace NORSANEX
 		string CachedDurationTextSmall;
 		public string DurationTextSmall { get { if (CachedDurationTextSmall == null) { CachedDurationTextSmall = CPPObject.durationTextSmall(); } return CachedDurationTextSmall; } }
 
-		DateTime? CachedTimeAdded;
+		System.DateTime? CachedTimeAdded;
 		/// <summary>
 		/// A timestamp of 0 or less counts as unset. It returns null and is re-read from native on
 		/// each access. TimeAdded, TimePlayed and LastSkipped do not check for a null CPPObject.
 		/// </summary>
-		public DateTime? TimeAdded { get { if (CachedTimeAdded == null && CPPObject.timeAdded() > 0) { CachedTimeAdded = DateTimeExtension.FromUnixTimestamp(CPPObject.timeAdded(), DateTimeKind.Utc); } return CachedTimeAdded; } }
-		DateTime? CachedTimeModified;
-		public DateTime? TimeModified { get { if (CachedTimeModified == null && CPPObject != null && CPPObject.timeModified() > 0) { CachedTimeModified = DateTimeExtension.FromUnixTimestamp(CPPObject.timeModified(), DateTimeKind.Utc); } return CachedTimeModified; } }
-		DateTime? CachedTimePurchased;
-		public DateTime? TimePurchased { get { if (CachedTimePurchased == null && CPPObject != null && CPPObject.timePurchased() > 0) { CachedTimePurchased = DateTimeExtension.FromUnixTimestamp(CPPObject.timePurchased(), DateTimeKind.Utc); } return CachedTimePurchased; } }
-		DateTime? CachedTimePlayed;
-		public DateTime? TimePlayed { get { if (CachedTimePlayed == null && CPPObject.timePlayed() > 0) { CachedTimePlayed = DateTimeExtension.FromUnixTimestamp(CPPObject.timePlayed(), DateTimeKind.Utc); } return CachedTimePlayed; } }
-		DateTime? CachedLastSkipped;
-		public DateTime? LastSkipped { get { if (CachedLastSkipped == null && CPPObject.lastSkipped() > 0) { CachedLastSkipped = DateTimeExtension.FromUnixTimestamp(CPPObject.lastSkipped(), DateTimeKind.Utc); } return CachedLastSkipped; } }
+		public System.DateTime? TimeAdded { get { if (CachedTimeAdded == null && CPPObject.timeAdded() > 0) { CachedTimeAdded = DateTimeExtension.FromUnixTimestamp(CPPObject.timeAdded(), DateTimeKind.Utc); } return CachedTimeAdded; } }
+		System.DateTime? CachedTimeModified;
+		public System.DateTime? TimeModified { get { if (CachedTimeModified == null && CPPObject != null && CPPObject.timeModified() > 0) { CachedTimeModified = DateTimeExtension.FromUnixTimestamp(CPPObject.timeModified(), DateTimeKind.Utc); } return CachedTimeModified; } }
+		System.DateTime? CachedTimePurchased;
+		public System.DateTime? TimePurchased { get { if (CachedTimePurchased == null && CPPObject != null && CPPObject.timePurchased() > 0) { CachedTimePurchased = DateTimeExtension.FromUnixTimestamp(CPPObject.timePurchased(), DateTimeKind.Utc); } return CachedTimePurchased; } }
+		System.DateTime? CachedTimePlayed;
+		public System.DateTime? TimePlayed { get { if (CachedTimePlayed == null && CPPObject.timePlayed() > 0) { CachedTimePlayed = DateTimeExtension.FromUnixTimestamp(CPPObject.timePlayed(), DateTimeKind.Utc); } return CachedTimePlayed; } }
+		System.DateTime? CachedLastSkipped;
+		public System.DateTime? LastSkipped { get { if (CachedLastSkipped == null && CPPObject.lastSkipped() > 0) { CachedLastSkipped = DateTimeExtension.FromUnixTimestamp(CPPObject.lastSkipped(), DateTimeKind.Utc); } return CachedLastSkipped; } }
 
 		string CachedFullTextIndex;
 		public string FullTextIndex

@@ -158,9 +158,9 @@ namespace NORSANEX
 					// appear in it.
 					foreach (MessageGenericMessage m in messages())
 					{
-						// Entries of kind KindMessage are skipped, and only entries that convert
+						// Entries of kind KindUnknown are skipped, and only entries that convert
 						// to MessageMessage become display items.
-						if (m.kind() == MessageBase.Kind.KindMessage)
+						if (m.kind() == MessageBase.Kind.KindUnknown)
 							continue;
 
 						MessageMessage message = m.ConvertToType<MessageMessage>();

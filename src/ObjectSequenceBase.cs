@@ -2,8 +2,8 @@ namespace NORSANEX {
 using System;
 
 /// <summary>
-/// The sequence is its own enumerator, so every foreach shares one position. That position is
-/// cleared only by Reset, not by GetEnumerator or Dispose.
+/// Each GetEnumerator rewinds the one shared position, so loops nested over one sequence share it.
+/// The iterator keeps foreach from disposing the sequence itself.
 /// </summary>
 public abstract class ObjectSequenceBase<T> : System.Collections.Generic.IEnumerable<T>, System.Collections.IEnumerable, System.Collections.Generic.IEnumerator<T>, System.IDisposable, System.Collections.IEnumerator where T : CoreObject {
 
@@ -22,11 +22,12 @@ public abstract class ObjectSequenceBase<T> : System.Collections.Generic.IEnumer
     }
 
     System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
-        return (System.Collections.IEnumerator) this;
+        return GetEnumerator();
     }
 
     public virtual System.Collections.Generic.IEnumerator<T> GetEnumerator() {
-        return (System.Collections.Generic.IEnumerator<T>) this;
+        Reset();
+        while (MoveNext()) yield return Current;
     }
 
     object System.Collections.IEnumerator.Current {
@@ -65,7 +66,6 @@ public abstract class ObjectSequenceBase<T> : System.Collections.Generic.IEnumer
     /// A convenience method for retrieving all of the objects in sequence as a generic C# list
     /// </summary>
     public virtual System.Collections.Generic.List<T> ToList() {
-        // Collects from the shared current position onward.
         var l = new System.Collections.Generic.List<T>();
         foreach(var obj in this) {
             l.Add(obj);

@@ -31,7 +31,7 @@ public class Photo : CoreObject {
   /// base.Dispose runs, so the base no longer sees the object as owned. The zeroed handle makes
   /// repeat calls do nothing.
   /// </summary>
-  public override void Dispose() {
+  protected override void Dispose(bool disposing) {
     lock(this) {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
@@ -41,7 +41,7 @@ public class Photo : CoreObject {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       GC.SuppressFinalize(this);
-      base.Dispose();
+      base.Dispose(disposing);
     }
   }
 

@@ -43,11 +43,11 @@ namespace NORSANEX
             if (text.Length == 0)
                 return true;
 
-            // Label and value are trimmed and lowercased, but the filter text is not, so a filter
-            // with capitals or surrounding spaces can fail to match; callers are expected to
-            // normalize it the same way. Null Label or Value throws here.
+            // Label, value and filter text are trimmed and lowercased. Null Label or Value throws
+            // here.
             string labelText = this.Label.Trim().ToLower();
             string valueText = this.Value.Trim().ToLower();
+            text = text.Trim().ToLower();
 
             return labelText.Contains(text) || valueText.Contains(text);
         }

@@ -24,8 +24,8 @@ public object ConvertBack(object value, Type targetType, object parameter, Cultu
 {
 // Null on input returns null, which leaves the source unchanged.
 if (value == null || parameter == null) return null;
-// Only a true value writes back, and it writes the parameter.
-if (!(bool)value) return null;
+// Only a false value writes back, and it writes the parameter.
+if ((bool)value) return null;
 return (int)parameter;
 }
 

@@ -11,7 +11,7 @@ namespace System
     public static class EventArgsExtensions
     {
         /// <summary>
-        /// Returns a set of file paths for PRESENTED from WPF drag and drop. Valid extensions should be lowercase.
+        /// Returns a set of file paths for PRESENTED from WPF drag and drop.
         /// </summary>
         /// <param name="args"></param>
         /// <param name="allowedExtensions"></param>
@@ -46,10 +46,7 @@ namespace System
             else
             {
                 //Setup the extensions
-                foreach (var ext in allowedExtensions)
-                {
-                    ext.ToLower();
-                }
+                allowedExtensions = allowedExtensions.Select(e => e.ToLower()).ToArray();
 
                 foreach (var name in files)
                 {
@@ -57,8 +54,6 @@ namespace System
                     // ".png". A file with no extension yields an empty string.
                     string ext = Path.GetExtension(name).ToLower();
 
-                    // Contains uses the default case-sensitive string equality, so the allowed
-                    // extensions must already be lowercase.
                     if (allowedExtensions.Contains(ext))
                     {
                         output.Add(name);

@@ -43,9 +43,9 @@ namespace System
                 return 0;
             }
 
-            // Unequal objects are ordered by hash code only. Two unequal objects with the same
-            // hash code compare as 0.
-            return source.GetHashCode().CompareTo(obj.GetHashCode());
+            // Comparable objects of one type are ordered by value, reduced to -1 or 1; others by
+            // hash code.
+            return source is IComparable comparable && source.GetType() == obj.GetType() ? Math.Sign(comparable.CompareTo(obj)) : source.GetHashCode().CompareTo(obj.GetHashCode());
 
         }
 

@@ -1,10 +1,12 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
 using System.Windows.Threading;
 using System.Windows.Data;
 
@@ -705,7 +707,7 @@ namespace NORSANEX.Traits
 			/// </summary>
 			public void UpdateSelection()
 			{
-				var childs = ListBox.GetVisualChildrenOfType<ListBoxItem>();
+				var childs = ListBox.GetVisualChildrenOfType<ListBoxItem>(null);
 				var selRect = new Rect(_RectangleStartPoint, _RectangleEndPoint);
 				foreach (ListBoxItem item in childs)
 				{

@@ -107,7 +107,7 @@ namespace NORSANEX.Traits
         /// </summary>
         private void _ValidatePropertyImplementation( Trait trait )
         {
-            if( ! TraitProxy<T>._TraitMethods.ContainsKey( trait.Name ) )
+            if( ! TraitProxy<T>._TraitProperties.ContainsKey( trait.Name ) )
             {
                 var traitProperty = typeof( T ).GetProperty( trait.Name, trait.BindingFlags );
                 bool isGood = true;
@@ -145,7 +145,7 @@ namespace NORSANEX.Traits
                     {
                         isGood = false;
                     }
-                    else if( trait.PropertyType == Trait.PropertyAccess.GET &&
+                    else if( trait.PropertyType == Trait.PropertyAccess.GETONLY &&
                              traitProperty != null &&
                              traitProperty.CanWrite )
                     {

@@ -8,14 +8,14 @@ namespace NORSANEX.WPD
 	/// </summary>
 	public class PortableDeviceFile : PortableDeviceObject
 	{
-		public PortableDeviceFile(string id, string name, UInt64 size, DateTime date) : base(id, name)
+		public PortableDeviceFile(string id, string name, UInt64 size, System.DateTime date) : base(id, name)
 		{
 			this.Size = size;
 			this.Date = date;
 		}
 
 		public UInt64 Size { get; private set; } = 0;
-		public DateTime Date { get; private set; }
+		public System.DateTime Date { get; private set; }
 	}
 
 	public class PortableDeviceFolder : PortableDeviceObject

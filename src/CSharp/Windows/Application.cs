@@ -21,9 +21,8 @@ namespace NORSANEX.CSharp.Windows
             var version = Assembly.GetEntryAssembly()?.GetName().Version;
             if (version != null)
             {
-                // Minor is divided by 10, so 1.2 gives 1.2, but minor 12 gives 2.2, the same as
-                // 2.2 itself.
-                return version.Major + version.Minor / 10.0;
+                // Minor becomes the decimals, so 1.2 gives 1.2 and 1.12 gives 1.12.
+                return version.Major + version.Minor / Math.Pow(10, version.Minor.ToString().Length);
             }
 
             return 0.0;

@@ -544,14 +544,14 @@ namespace NORSANEX.Data.Generic
 
         public override void UpdateWillStart()
         {
+            // clear the cache
+            _SelectedObjectValuesCache.Clear();
+
             // no selection
             if (_SelectedObjectsToTest.Count == 0 || ValueComparer != null)
             {
                 return;
             }
-
-            // clear the cache
-            _SelectedObjectValuesCache.Clear();
 
             // values matching
             object value;
@@ -662,7 +662,7 @@ namespace NORSANEX.Data.Generic
             }
 
             // case and diacritic insensitive string compare
-            int compare = string.Compare(value, ValueToTest as string, CultureInfo.CurrentCulture, _CompareOptions);
+            int compare = Math.Sign(string.Compare(value, ValueToTest as string, CultureInfo.CurrentCulture, _CompareOptions));
 
             // filter
             switch (Operator)
@@ -671,23 +671,21 @@ namespace NORSANEX.Data.Generic
 
                     return compare == 0;
 
-                // The sense here is reversed from the non-text match: GreaterThan passes when the
-                // value sorts before the target.
                 case DataFilterCriteriaMatchOperator.GreaterThan:
-
-                    return compare == -1;
-
-                case DataFilterCriteriaMatchOperator.GreaterOrEqual:
-
-                    return compare == -1 || compare == 0;
-
-                case DataFilterCriteriaMatchOperator.LowerThan:
 
                     return compare == 1;
 
-                case DataFilterCriteriaMatchOperator.LowerOrEqual:
+                case DataFilterCriteriaMatchOperator.GreaterOrEqual:
 
                     return compare == 1 || compare == 0;
+
+                case DataFilterCriteriaMatchOperator.LowerThan:
+
+                    return compare == -1;
+
+                case DataFilterCriteriaMatchOperator.LowerOrEqual:
+
+                    return compare == -1 || compare == 0;
 
                 case DataFilterCriteriaMatchOperator.NotEqual:
 

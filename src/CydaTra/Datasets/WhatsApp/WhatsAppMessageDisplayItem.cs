@@ -123,8 +123,8 @@ namespace CydaTra.Datasets.WhatsApp
             }
         }
         public ulong SortingID { set; get; }
-        public DateTime MessageDate { get; set; }
-        public DateTime DateOnly
+        public System.DateTime MessageDate { get; set; }
+        public System.DateTime DateOnly
         {
             get
             {
@@ -276,7 +276,7 @@ namespace CydaTra.Datasets.WhatsApp
                     catch { }
                     if (ext.Length > 0)
                     {
-                        return Helpers.FS.ImageSourceForFileExtension(ext, Helpers.FS.ShellIconSize.Jumbo, 128);
+                        return NORSANEX.Helpers.FS.ImageSourceForFileExtension(ext, NORSANEX.Helpers.FS.ShellIconSize.Jumbo, 128);
                     }
                 }
             }

@@ -46,8 +46,6 @@ namespace System.Windows.Controls
       }
       else
       {
-        if (startIndex == endIndex)
-          return;
         if (startIndex < endIndex)
         {
           for (int index = startIndex; index <= endIndex; ++index)
