@@ -1,0 +1,69 @@
+using System.Collections.Generic;
+using System.Linq;
+using Xunit;
+
+namespace NORSANEX.Tests
+{
+    public class DatasetContainerTests
+    {
+        [Fact]
+        public void CalendarEnabledReachesItsEvents()
+        {
+            var events = new[] { new CoreObject().ConvertToType<CalendarEvent>(), new CoreObject().ConvertToType<CalendarEvent>() };
+            var calendar = new Calendar();
+            calendar.events(new CalendarEvent_ObjectVector(events));
+
+            calendar.Enabled = true;
+
+            Assert.Equal(2, calendar.Events.Count);
+            Assert.All(events, e => Assert.True(e.Enabled));
+        }
+
+        [Fact]
+        public void StringMapCopiesIntoDictionary()
+        {
+            var map = new String_String_Map();
+            map.Add("name", "iPhone");
+            map["os"] = "iOS";
+
+            var copy = new Dictionary<string, string>(map);
+
+            Assert.Equal("iPhone", copy["name"]);
+            Assert.Equal("iOS", copy["os"]);
+            Assert.True(map.Remove("os"));
+            Assert.False(map.ContainsKey("os"));
+            Assert.Equal(new[] { "name" }, map.Keys.ToArray());
+        }
+
+        [Fact]
+        public void ListValueRoundTrips()
+        {
+            var value = new InfoValue();
+            value.ListValue = new List<InfoValue> { new InfoValue(1), new InfoValue(2) };
+
+            Assert.Equal(2, value.ListValue.Count);
+        }
+
+        [Fact]
+        public void BookmarkKeepsItsSearchIndex()
+        {
+            var bookmark = new CoreObject().ConvertToType<SafariBookmark>();
+
+            bookmark.FullTextSearchIndex = "news";
+            bookmark.IsCompletedFromCache = true;
+
+            Assert.Equal("news", bookmark.FullTextSearchIndex);
+            Assert.True(bookmark.IsCompletedFromCache);
+            Assert.Empty(bookmark.SubItems);
+        }
+
+        [Fact]
+        public void TrackIdsGoToTheExport()
+        {
+            var uids = new Int64_Vector();
+            uids.Add(7);
+
+            Assert.NotNull(new CoreObject().ConvertToType<CallManager>().exportAsCSV(uids));
+        }
+    }
+}
