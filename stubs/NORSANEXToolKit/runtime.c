@@ -64,11 +64,12 @@ static slot *find(obj *o, const char *name) {
 static void vfree(nx_val *v) { if (v->k == NX_STR) free(v->s); *v = NONE; }
 static obj *copy(obj *src, const char *cls);
 
-/* Stored values are owned copies; a CF object is a value, so storing one stores a copy. */
+/* Stored values are owned copies; a CF object or a std container (X_Vector, X_Map) is a value,
+   so storing or reading one copies it. */
 static nx_val vdup(nx_val v) {
   obj *o;
   if (v.k == NX_STR) { char *s = malloc(v.n + 1); memcpy(s, v.s, v.n); s[v.n] = 0; v.s = s; }
-  else if (v.k == NX_PTR && (o = live(v.p)) && iscf(o->cls)) v.p = copy(o, o->cls);
+  else if (v.k == NX_PTR && (o = live(v.p)) && (iscf(o->cls) || ends(o->cls, "_Vector") || ends(o->cls, "_Map"))) v.p = copy(o, o->cls);
   return v;
 }
 

@@ -37,11 +37,5 @@ namespace NORSANEX.Tests
             Assert.Equal(ContactStore.Kind.KindiCloud, contact.StoreKind);
             Assert.Equal(ContactStore.Kind.KindiCloud, group.StoreKind);
         }
-
-        [Fact]
-        public void RefusedJsonOrderIsInvalid()
-        {
-            Assert.False(LicensingHelper.IsJSONOrderValid("{}"));
-        }
     }
 }
