@@ -37,6 +37,10 @@ public class BackupVersioningManager_SafePointer : IDisposable {
     }
   }
 
+  public BackupVersioningManager __ref__() {
+    return new BackupVersioningManager(NORSANEXToolKitPINVOKE.BackupVersioningManager_SafePointer___ref__(swigCPtr), false);
+  }
+
 }
 
 }

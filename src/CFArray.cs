@@ -8,15 +8,17 @@ public class CFArray : CFArrayPropertyListType, System.Collections.Generic.IEnum
   private HandleRef swigCPtr;
 
   /// <summary>
-  /// The array is its own enumerator, so only one walk can be in progress at a time, and nested or
-  /// parallel foreach loops over the same array share one position.
+  /// Each walk starts again at begin(). The array keeps one position, so nested or parallel foreach
+  /// loops over the same array share it; the iterator keeps foreach from disposing the array.
   /// </summary>
   System.Collections.Generic.IEnumerator<System.IntPtr> System.Collections.Generic.IEnumerable<System.IntPtr>.GetEnumerator() {
-    return this;
+    System.Collections.IEnumerator e = this;
+    e.Reset();
+    while (e.MoveNext()) yield return (System.IntPtr)e.Current;
   }
 
   System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
-    return this;
+    return ((System.Collections.Generic.IEnumerable<System.IntPtr>)this).GetEnumerator();
   }
 
   /// <summary>
@@ -48,9 +50,7 @@ public class CFArray : CFArrayPropertyListType, System.Collections.Generic.IEnum
   }
 
   /// <summary>
-  /// Clearing the iterator makes the next MoveNext start again at begin(); nothing resets it when a
-  /// foreach finishes, so a second foreach goes on from where the first stopped unless Reset is
-  /// called.
+  /// Clearing the iterator makes the next MoveNext start again at begin().
   /// </summary>
   void System.Collections.IEnumerator.Reset() {
     CurrentIterator = null;

@@ -236,12 +236,18 @@ public class CFDictionary : CFDictionaryPropertyListType, IEnumerable<CFPair>, I
     return result;
   }
 
+  /// <summary>
+  /// Each walk starts again at begin() from the one shared position; the iterator keeps foreach
+  /// from disposing the dictionary.
+  /// </summary>
   IEnumerator<CFPair> IEnumerable<CFPair>.GetEnumerator() {
-    return this;
+    System.Collections.IEnumerator e = this;
+    e.Reset();
+    while (e.MoveNext()) yield return (CFPair)e.Current;
   }
 
   System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
-    return this;
+    return ((IEnumerable<CFPair>)this).GetEnumerator();
   }
 
   /// <summary>

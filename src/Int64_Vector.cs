@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace NORSANEX {
 
-public class Int64_Vector : IDisposable {
+public class Int64_Vector : IDisposable, System.Collections.Generic.IEnumerable<long> {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
@@ -35,6 +35,42 @@ public class Int64_Vector : IDisposable {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
     }
+  }
+
+  public long this[int index]  {
+    get {
+      return getitem(index);
+    }
+  }
+
+  public int Count {
+    get {
+      return (int)size();
+    }
+  }
+
+  System.Collections.Generic.IEnumerator<long> System.Collections.Generic.IEnumerable<long>.GetEnumerator() {
+    return GetEnumerator();
+  }
+
+  System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+    return GetEnumerator();
+  }
+
+  public System.Collections.Generic.IEnumerator<long> GetEnumerator() {
+    for (int i = 0; i < Count; i++)
+      yield return this[i];
+  }
+
+  private uint size() {
+    uint ret = NORSANEXToolKitPINVOKE.Int64_Vector_size(swigCPtr);
+    return ret;
+  }
+
+  private long getitem(int index) {
+    long ret = NORSANEXToolKitPINVOKE.Int64_Vector_getitem(swigCPtr, index);
+    if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public void Add(long x) {

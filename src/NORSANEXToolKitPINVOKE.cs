@@ -1666,6 +1666,9 @@ class NORSANEXToolKitPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("NORSANEXToolKit", EntryPoint="CSharp_delete_BackupVersioningManager_SafePointer")]
   public static extern void delete_BackupVersioningManager_SafePointer(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("NORSANEXToolKit", EntryPoint="CSharp_BackupVersioningManager_SafePointer___ref__")]
+  public static extern global::System.IntPtr BackupVersioningManager_SafePointer___ref__(global::System.Runtime.InteropServices.HandleRef jarg1);
+
   [global::System.Runtime.InteropServices.DllImport("NORSANEXToolKit", EntryPoint="CSharp_delete_Backup_AutoPointer")]
   public static extern void delete_Backup_AutoPointer(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -9992,6 +9995,12 @@ class NORSANEXToolKitPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("NORSANEXToolKit", EntryPoint="CSharp_Int64_Vector_Add")]
   public static extern void Int64_Vector_Add(global::System.Runtime.InteropServices.HandleRef jarg1, long jarg2);
 
+  [global::System.Runtime.InteropServices.DllImport("NORSANEXToolKit", EntryPoint="CSharp_Int64_Vector_size")]
+  public static extern uint Int64_Vector_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("NORSANEXToolKit", EntryPoint="CSharp_Int64_Vector_getitem")]
+  public static extern long Int64_Vector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
   [global::System.Runtime.InteropServices.DllImport("NORSANEXToolKit", EntryPoint="CSharp_new_Int64_Vector")]
   public static extern global::System.IntPtr new_Int64_Vector();
 
@@ -15678,6 +15687,12 @@ class NORSANEXToolKitPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("NORSANEXToolKit", EntryPoint="CSharp_delete_Profile_SafePointer")]
   public static extern void delete_Profile_SafePointer(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("NORSANEXToolKit", EntryPoint="CSharp_new_Profile_SafePointer__SWIG_1")]
+  public static extern global::System.IntPtr new_Profile_SafePointer__SWIG_1(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("NORSANEXToolKit", EntryPoint="CSharp_Profile_SafePointer___ref__")]
+  public static extern global::System.IntPtr Profile_SafePointer___ref__(global::System.Runtime.InteropServices.HandleRef jarg1);
+
   [global::System.Runtime.InteropServices.DllImport("NORSANEXToolKit", EntryPoint="CSharp_delete_Profile_Vector_ObjectSequence")]
   public static extern void delete_Profile_Vector_ObjectSequence(global::System.Runtime.InteropServices.HandleRef jarg1);
 
@@ -17698,8 +17713,40 @@ class NORSANEXToolKitPINVOKE {
   [global::System.Runtime.InteropServices.DllImport("NORSANEXToolKit", EntryPoint="CSharp_delete_UInt32_String_Map")]
   public static extern void delete_UInt32_String_Map(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("NORSANEXToolKit", EntryPoint="CSharp_new_UInt32_String_Map")]
+  public static extern global::System.IntPtr new_UInt32_String_Map();
+
+  [global::System.Runtime.InteropServices.DllImport("NORSANEXToolKit", EntryPoint="CSharp_UInt32_String_Map_size")]
+  public static extern uint UInt32_String_Map_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("NORSANEXToolKit", EntryPoint="CSharp_UInt32_String_Map_getitem")]
+  [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)]
+  public static extern string UInt32_String_Map_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, uint jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("NORSANEXToolKit", EntryPoint="CSharp_UInt32_String_Map_ContainsKey")]
+  [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+  public static extern bool UInt32_String_Map_ContainsKey(global::System.Runtime.InteropServices.HandleRef jarg1, uint jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("NORSANEXToolKit", EntryPoint="CSharp_UInt32_String_Map_Add")]
+  public static extern void UInt32_String_Map_Add(global::System.Runtime.InteropServices.HandleRef jarg1, uint jarg2, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.LPUTF8Str)]string jarg3);
+
+  [global::System.Runtime.InteropServices.DllImport("NORSANEXToolKit", EntryPoint="CSharp_UInt32_String_Map_create_iterator_begin")]
+  public static extern global::System.IntPtr UInt32_String_Map_create_iterator_begin(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("NORSANEXToolKit", EntryPoint="CSharp_UInt32_String_Map_get_next_key")]
+  public static extern uint UInt32_String_Map_get_next_key(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("NORSANEXToolKit", EntryPoint="CSharp_UInt32_String_Map_destroy_iterator")]
+  public static extern void UInt32_String_Map_destroy_iterator(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.IntPtr jarg2);
+
   [global::System.Runtime.InteropServices.DllImport("NORSANEXToolKit", EntryPoint="CSharp_delete_UInt64_Vector")]
   public static extern void delete_UInt64_Vector(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("NORSANEXToolKit", EntryPoint="CSharp_UInt64_Vector_size")]
+  public static extern uint UInt64_Vector_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("NORSANEXToolKit", EntryPoint="CSharp_UInt64_Vector_getitem")]
+  public static extern ulong UInt64_Vector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("NORSANEXToolKit", EntryPoint="CSharp_delete_UUID")]
   public static extern void delete_UUID(global::System.Runtime.InteropServices.HandleRef jarg1);
@@ -17730,6 +17777,18 @@ class NORSANEXToolKitPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("NORSANEXToolKit", EntryPoint="CSharp_delete_VersionedBackupInfo_Vector")]
   public static extern void delete_VersionedBackupInfo_Vector(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("NORSANEXToolKit", EntryPoint="CSharp_new_VersionedBackupInfo_Vector__SWIG_0")]
+  public static extern global::System.IntPtr new_VersionedBackupInfo_Vector__SWIG_0();
+
+  [global::System.Runtime.InteropServices.DllImport("NORSANEXToolKit", EntryPoint="CSharp_VersionedBackupInfo_Vector_size")]
+  public static extern uint VersionedBackupInfo_Vector_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("NORSANEXToolKit", EntryPoint="CSharp_VersionedBackupInfo_Vector_getitem")]
+  public static extern global::System.IntPtr VersionedBackupInfo_Vector_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("NORSANEXToolKit", EntryPoint="CSharp_VersionedBackupInfo_Vector_Add")]
+  public static extern void VersionedBackupInfo_Vector_Add(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("NORSANEXToolKit", EntryPoint="CSharp_VoiceMail_SWIGUpcast")]
   public static extern global::System.IntPtr VoiceMail_SWIGUpcast(global::System.IntPtr jarg1);

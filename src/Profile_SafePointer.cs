@@ -37,6 +37,13 @@ public class Profile_SafePointer : IDisposable {
     }
   }
 
+  public Profile_SafePointer(Profile o) : this(NORSANEXToolKitPINVOKE.new_Profile_SafePointer__SWIG_1(Profile.getCPtr(o)), true) {
+  }
+
+  public Profile __ref__() {
+    return new Profile(NORSANEXToolKitPINVOKE.Profile_SafePointer___ref__(swigCPtr), false);
+  }
+
 }
 
 }

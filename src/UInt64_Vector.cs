@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace NORSANEX {
 
-public class UInt64_Vector : IDisposable {
+public class UInt64_Vector : IDisposable, System.Collections.Generic.IEnumerable<ulong> {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
@@ -35,6 +35,42 @@ public class UInt64_Vector : IDisposable {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
     }
+  }
+
+  public ulong this[int index]  {
+    get {
+      return getitem(index);
+    }
+  }
+
+  public int Count {
+    get {
+      return (int)size();
+    }
+  }
+
+  System.Collections.Generic.IEnumerator<ulong> System.Collections.Generic.IEnumerable<ulong>.GetEnumerator() {
+    return GetEnumerator();
+  }
+
+  System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+    return GetEnumerator();
+  }
+
+  public System.Collections.Generic.IEnumerator<ulong> GetEnumerator() {
+    for (int i = 0; i < Count; i++)
+      yield return this[i];
+  }
+
+  private uint size() {
+    uint ret = NORSANEXToolKitPINVOKE.UInt64_Vector_size(swigCPtr);
+    return ret;
+  }
+
+  private ulong getitem(int index) {
+    ulong ret = NORSANEXToolKitPINVOKE.UInt64_Vector_getitem(swigCPtr, index);
+    if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
 }

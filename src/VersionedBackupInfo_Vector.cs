@@ -37,6 +37,37 @@ public class VersionedBackupInfo_Vector : IDisposable {
     }
   }
 
+  public VersionedBackupInfo this[int index]  {
+    get {
+      return getitem(index);
+    }
+  }
+
+  public int Count {
+    get {
+      return (int)size();
+    }
+  }
+
+  public void Add(VersionedBackupInfo x) {
+    NORSANEXToolKitPINVOKE.VersionedBackupInfo_Vector_Add(swigCPtr, VersionedBackupInfo.getCPtr(x));
+    if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  private uint size() {
+    uint ret = NORSANEXToolKitPINVOKE.VersionedBackupInfo_Vector_size(swigCPtr);
+    return ret;
+  }
+
+  public VersionedBackupInfo_Vector() : this(NORSANEXToolKitPINVOKE.new_VersionedBackupInfo_Vector__SWIG_0(), true) {
+  }
+
+  private VersionedBackupInfo getitem(int index) {
+    VersionedBackupInfo ret = new VersionedBackupInfo(NORSANEXToolKitPINVOKE.VersionedBackupInfo_Vector_getitem(swigCPtr, index), false);
+    if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
 }
 
 }

@@ -27,7 +27,8 @@ namespace BetterDP
                     foreach (PropertyInfo property in owner.GetProperties(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly))
                     {
                         DPAttribute attribute = property.GetCustomAttribute<DPAttribute>();
-                        if (attribute == null) continue;
+                        // An auto-property keeps its value in its own field, so it gets no dependency property.
+                        if (attribute == null || property.GetMethod?.IsDefined(typeof(CompilerGeneratedAttribute), false) == true) continue;
                         object defaultValue = attribute.DefaultValue ?? (property.PropertyType.IsValueType ? Activator.CreateInstance(property.PropertyType) : null);
                         properties[property.Name] = DependencyProperty.Register(property.Name, property.PropertyType, owner, new PropertyMetadata(defaultValue));
                     }

@@ -168,7 +168,7 @@ nx_val nx_call(const char *cls, const char *op, const char *slotname, int self, 
   pthread_mutex_lock(&mu);
   obj *o = self ? (a[0].k == NX_PTR ? live(a[0].p) : NULL) : shared(cls), *t;
   if (self) a++, argc--;
-  if (!o) goto out;
+  if (!o) { if (IS("isNull") && !argc) r = nx_i(1); goto out; }   /* a null handle points to nothing */
   int map = strstr(cls, "Map") || strstr(cls, "Dictionary") || strstr(o->cls, "Map") || strstr(o->cls, "Dictionary");
   int64_t i0 = argc && a[0].k == NX_INT ? a[0].i : -1;
 

@@ -58,6 +58,40 @@ namespace NORSANEX.Tests
         }
 
         [Fact]
+        public void Int64MapComesBackAsDictionary()
+        {
+            var contacts = new Int64_Contact_ObjectMap();
+            foreach (var (uid, name) in new[] { (10L, "Ann"), (20L, "Bob") })
+            {
+                var contact = new Contact();
+                contact.firstName(name);
+                contacts.setObjectForKey(contact, uid);
+            }
+
+            var dictionary = contacts.ToDictionary();
+
+            Assert.Equal(new[] { 10L, 20L }, dictionary.Keys.OrderBy(k => k));
+            Assert.Equal("Bob", dictionary[20].firstName());
+        }
+
+        [Fact]
+        public void DialogButtonsComeBack()
+        {
+            var buttons = new UInt32_String_Map();
+            buttons.Add(1, "OK");
+            buttons.Add(2, "Cancel");
+            var dialog = new CoreObject().ConvertToType<DialogBoxData>();
+
+            dialog.buttons(buttons);
+
+            var back = dialog.buttons();
+            Assert.Equal(2, back.Count);
+            Assert.True(back.ContainsKey(2));
+            Assert.Equal("Cancel", back[2]);
+            Assert.Equal(new[] { "1=OK", "2=Cancel" }, back.Select(b => b.Key + "=" + b.Value));
+        }
+
+        [Fact]
         public void TrackIdsGoToTheExport()
         {
             var uids = new Int64_Vector();

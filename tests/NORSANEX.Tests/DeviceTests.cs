@@ -38,6 +38,15 @@ namespace NORSANEX.Tests
         }
 
         [Fact]
+        public void UnknownDeviceIsNull()
+        {
+            var device = DeviceManager.getInstance().deviceForUDID("unknown");
+
+            Assert.True(device.isNull());
+            Assert.False(device.isNotNull());
+        }
+
+        [Fact]
         public void RefusedActivationHasNoError()
         {
             Assert.False(LicensingHelper.ActivateWithLicenseCode("key", "a@b.c", "name", false, false, out Error error));

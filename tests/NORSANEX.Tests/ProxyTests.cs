@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace NORSANEX.Tests
@@ -21,6 +22,25 @@ namespace NORSANEX.Tests
 
             Assert.Equal(2, vector.ToList().Count);
             Assert.Equal(2, vector.ToList().Count);
+        }
+
+        [Fact]
+        public void CFContainersCanBeWalkedTwice()
+        {
+            var array = new CFArray();
+            array.AppendValue(new CFString("a").GetCFObject());
+            array.AppendValue(new CFString("b").GetCFObject());
+            var plist = new CFDictionary();
+            plist.SetValue("a", new CFNumber(1));
+            plist.SetValue("b", new CFNumber(2));
+
+            for (int walk = 0; walk < 2; walk++)
+            {
+                Assert.Equal(2, array.Cast<System.IntPtr>().Take(3).Count());
+                Assert.Equal(new[] { "a", "b" }, plist.Take(3).Select(p => new CFString(p.GetKey()).GetValue()));
+            }
+            Assert.Equal(2, array.GetCount());
+            Assert.Equal(2, plist.GetCount());
         }
 
         [Fact]

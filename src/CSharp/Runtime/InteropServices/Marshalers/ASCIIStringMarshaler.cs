@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using System.Text;
 
 namespace NORSANEX.CSharp.Runtime.InteropServices.Marshalers
@@ -20,7 +21,7 @@ private static readonly Lazy<ASCIIStringMarshaler> LazyInstance = new Lazy<ASCII
 return new ASCIIStringMarshaler();
 });
 
-public static ASCIIStringMarshaler GetInstance(string cookie)
+public static ICustomMarshaler GetInstance(string cookie)
 {
 return LazyInstance.Value;
 }

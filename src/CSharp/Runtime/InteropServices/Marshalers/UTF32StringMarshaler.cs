@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using System.Text;
 
 namespace NORSANEX.CSharp.Runtime.InteropServices.Marshalers
@@ -21,7 +22,7 @@ return new UTF32StringMarshaler();
 /// <summary>
 /// The same lazily created instance is returned for every cookie.
 /// </summary>
-public static UTF32StringMarshaler GetInstance(string cookie)
+public static ICustomMarshaler GetInstance(string cookie)
 {
 return LazyInstance.Value;
 }

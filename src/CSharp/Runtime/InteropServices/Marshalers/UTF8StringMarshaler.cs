@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using System.Text;
 
 namespace NORSANEX.CSharp.Runtime.InteropServices.Marshalers
@@ -20,7 +21,7 @@ return new UTF8StringMarshaler();
 /// <summary>
 /// Hides the base GetInstance and ignores the cookie.
 /// </summary>
-new public static UTF8StringMarshaler GetInstance(string cookie)
+new public static ICustomMarshaler GetInstance(string cookie)
 {
 return LazyInstance.Value;
 }
