@@ -371,7 +371,9 @@ void nx_delete(void *p) {
     tdelete(o, &reg, cmpp);
     for (slot *s = o->slots, *nx; s; s = nx) { nx = s->next; vfree(&s->v); free(s->name); free(s); }
     while (o->n) del(o, o->n - 1);
-    free(o->keys); free(o->vals); free(o);
+    /* the object itself stays allocated, so its address never comes back for a new object that a
+       stale wrapper could then reach */
+    free(o->keys); free(o->vals); memset(o, 0, sizeof *o);
   }
   pthread_mutex_unlock(&mu);
 }

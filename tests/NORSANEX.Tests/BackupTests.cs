@@ -8,10 +8,10 @@ namespace NORSANEX.Tests
         [Fact]
         public void MapGivesBackEachBackupUnderItsKey()
         {
-            var iTunes = new CoreObject().ConvertToType<Backup>();
+            var iTunes = Native.New<Backup>();
             iTunes.deviceUDID("00008030-A");
             iTunes.backupType(Backup.BackupType.BackupTypeiTunes);
-            var own = new CoreObject().ConvertToType<Backup>();
+            var own = Native.New<Backup>();
             own.deviceUDID("00008030-B");
             own.backupType(Backup.BackupType.BackupTypeNORSANEX);
             var map = new String_Backup_ObjectMap();
@@ -32,13 +32,13 @@ namespace NORSANEX.Tests
         public void BackupVersionsComeBack()
         {
             var versions = new VersionedBackupInfo_Vector();
-            versions.Add(new CoreObject().ConvertToType<VersionedBackupInfo>());
-            versions.Add(new CoreObject().ConvertToType<VersionedBackupInfo>());
+            versions.Add(Native.New<VersionedBackupInfo>());
+            versions.Add(Native.New<VersionedBackupInfo>());
 
             Assert.Equal(2, versions.Count);
             Assert.NotNull(versions[1]);
             Assert.Throws<System.ArgumentOutOfRangeException>(() => versions[2]);
-            var manager = new CoreObject().ConvertToType<iOSDevice>().getBackupVersioningManager().__ref__();
+            var manager = Native.New<iOSDevice>().getBackupVersioningManager().__ref__();
             Assert.False(manager.confirmDeleteVersionedBackups(versions));
         }
     }

@@ -9,7 +9,7 @@ namespace NORSANEX.Tests
         [Fact]
         public void CalendarEnabledReachesItsEvents()
         {
-            var events = new[] { new CoreObject().ConvertToType<CalendarEvent>(), new CoreObject().ConvertToType<CalendarEvent>() };
+            var events = new[] { Native.New<CalendarEvent>(), Native.New<CalendarEvent>() };
             var calendar = new Calendar();
             calendar.events(new CalendarEvent_ObjectVector(events));
 
@@ -47,7 +47,7 @@ namespace NORSANEX.Tests
         [Fact]
         public void BookmarkKeepsItsSearchIndex()
         {
-            var bookmark = new CoreObject().ConvertToType<SafariBookmark>();
+            var bookmark = Native.New<SafariBookmark>();
 
             bookmark.FullTextSearchIndex = "news";
             bookmark.IsCompletedFromCache = true;
@@ -63,7 +63,7 @@ namespace NORSANEX.Tests
             var contacts = new Int64_Contact_ObjectMap();
             foreach (var (uid, name) in new[] { (10L, "Ann"), (20L, "Bob") })
             {
-                var contact = new Contact();
+                var contact = Native.New<Contact>();
                 contact.firstName(name);
                 contacts.setObjectForKey(contact, uid);
             }
@@ -80,7 +80,7 @@ namespace NORSANEX.Tests
             var buttons = new UInt32_String_Map();
             buttons.Add(1, "OK");
             buttons.Add(2, "Cancel");
-            var dialog = new CoreObject().ConvertToType<DialogBoxData>();
+            var dialog = new DialogBoxData();
 
             dialog.buttons(buttons);
 
@@ -97,7 +97,7 @@ namespace NORSANEX.Tests
             var uids = new Int64_Vector();
             uids.Add(7);
 
-            Assert.NotNull(new CoreObject().ConvertToType<CallManager>().exportAsCSV(uids));
+            Assert.NotNull(Native.New<CallManager>().exportAsCSV(uids));
         }
     }
 }

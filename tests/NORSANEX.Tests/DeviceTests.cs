@@ -12,7 +12,7 @@ namespace NORSANEX.Tests
             var devices = new String_Device_ObjectMap();
             Assert.Null(devices.ObjectForKey("0000"));
 
-            var device = new CoreObject().ConvertToType<Device>();
+            var device = Native.New<Device>();
             devices.setObjectForKey(device, "0000");
 
             Assert.IsAssignableFrom<Device>(devices.ObjectForKey("0000"));
@@ -23,7 +23,7 @@ namespace NORSANEX.Tests
         [Fact]
         public void UnknownObjectIsNotConverted()
         {
-            var device = new CoreObject().ConvertToType<Device>();
+            var device = Native.New<Device>();
 
             Assert.Same(device, Notification.Convert(device));
         }
@@ -31,7 +31,7 @@ namespace NORSANEX.Tests
         [Fact]
         public void NullArgumentsThrow()
         {
-            var device = new CoreObject().ConvertToType<Device>();
+            var device = Native.New<Device>();
 
             Assert.Throws<ArgumentNullException>(() => device.isOfClass(null));
             Assert.Throws<ArgumentNullException>(() => DeviceManager.getInstance().iOSDeviceForUDID(null));

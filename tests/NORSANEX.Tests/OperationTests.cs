@@ -7,7 +7,7 @@ namespace NORSANEX.Tests
         [Fact]
         public void TitleAndStatusFallBackWithoutNativeHandle()
         {
-            var operation = new CoreObject().ConvertToType<LegacyOperation>();
+            var operation = Native.New<LegacyOperation>();
             operation.title("Copying photos");
             // LegacyOperation has no status setter; a message view of the same native object sets it.
             operation.ConvertToType<MessageBase>().status((MessageBase.Status)LegacyOperation.Status.StatusFailed);

@@ -30,6 +30,7 @@ namespace NORSANEX.Tests
             profile.name("Wi-Fi");
 
             Assert.Equal("Wi-Fi", new Profile_SafePointer(profile).__ref__().name());
+            System.GC.KeepAlive(profile);
         }
     }
 }
