@@ -5,7 +5,7 @@ namespace NORSANEX {
 
 /// <summary>
 /// Base wrapper for native property-list objects. Equality goes through native IsEqual, and the
-/// hash is the native object pointer.
+/// hash is the native content hash.
 /// </summary>
 public class CFType : IEquatable<CFType>, IDisposable {
   private HandleRef swigCPtr;
@@ -27,8 +27,8 @@ public class CFType : IEquatable<CFType>, IDisposable {
     return ((IEquatable<CFType>)this).Equals(obj as CFType);
   }
   public override int GetHashCode() {
-    // Hashes the pointer returned by GetCFObject, not the native content hash from Hash().
-    return GetCFObject().GetHashCode();
+    // Uses the native content hash from Hash(), consistent with IsEqual.
+    return Hash().GetHashCode();
   }
   /// <summary>
   /// Throws NullReferenceException on a null wrapper.
