@@ -62,6 +62,20 @@ namespace NORSANEX.Tests
         }
 
         [Fact]
+        public void NullDuplicateKeysAreKeptAfterOthers()
+        {
+            var unnamed = new Fruit { Price = 2 };
+            foreach (var filter in new[] { new DataFilter<Fruit>("Name"), new DataFilter<Fruit>(f => f.Name) })
+            {
+                var collection = new DataFilterCollection(new List<Fruit> { Apple, unnamed, Apple, unnamed });
+                collection.AddDataFilter(filter);
+                collection.UpdateDataFilters();
+
+                Assert.Equal(new[] { Apple, unnamed, unnamed }, filter.FilteredData);
+            }
+        }
+
+        [Fact]
         public void EmptiedSelectionDropsStaleValues()
         {
             var criteria = new DataFilterCriteriaMatchSelection<Fruit>("Name") { EmptySelectionAlwaysMatches = false };

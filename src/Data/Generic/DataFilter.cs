@@ -93,9 +93,8 @@ namespace NORSANEX.Data.Generic
 
                 foreach (var cachedValue in _NoDuplicateValuesCache)
                 {
-                    // The value from the getter is not null checked here, unlike the key path
-                    // branch below.
-                    if (value.CompareTo(cachedValue) == 0)
+                    // An object whose value is null is never treated as a duplicate.
+                    if (value != null && value.CompareTo(cachedValue) == 0)
                     {
                         return;
                     }
@@ -108,9 +107,8 @@ namespace NORSANEX.Data.Generic
                 value = obj.ValueForKeyPath(NoDuplicateKeyPath);
                 foreach (var cachedValue in _NoDuplicateValuesCache)
                 {
-                    // An object whose key path value is null is dropped whenever the cache is not
-                    // empty, but is kept while the cache is still empty.
-                    if (value == null || value.CompareTo(cachedValue) == 0)
+                    // An object whose key path value is null is never treated as a duplicate.
+                    if (value != null && value.CompareTo(cachedValue) == 0)
                     {
                         return;
                     }
