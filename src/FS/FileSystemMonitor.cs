@@ -85,9 +85,11 @@ namespace NORSANEX.FS {
                 // File.Exists is false for directories, so only existing files are watched and the
                 // directory branch below never runs.
                 if(File.Exists(path) == false) return;
-                // Keyed by the exact path string; events are looked up by FullPath, so other
-                // spellings of the same path will not match.
-                if(_Watchpoints.ContainsKey(path)) return;
+                // Keyed by the full path, which is also what events are looked up by.
+                path = Path.GetFullPath(path);
+                lock(_Watchpoints) {
+                    if(_Watchpoints.ContainsKey(path)) return;
+                }
 
                 string parentPath;
                 if((File.GetAttributes(path) & FileAttributes.Directory) == 0) {
@@ -107,7 +109,9 @@ namespace NORSANEX.FS {
                 watcher.Error += _OnWatcherError;
                 watcher.EnableRaisingEvents = true;
 
-                _Watchpoints.Add(path, new KeyValuePair<FileSystemWatcher, object>(watcher, context));
+                lock(_Watchpoints) {
+                    _Watchpoints.Add(path, new KeyValuePair<FileSystemWatcher, object>(watcher, context));
+                }
             }
             catch {                    
             }
@@ -116,7 +120,9 @@ namespace NORSANEX.FS {
         public void RemoveWatchPoint(string path) {
             // This only drops the entry; the watcher itself stays enabled, but its events are then
             // skipped by the lookup in _OnFileChanged.
-            _Watchpoints.Remove(path);
+            lock(_Watchpoints) {
+                _Watchpoints.Remove(Path.GetFullPath(path));
+            }
         }
 
 
@@ -138,18 +144,23 @@ namespace NORSANEX.FS {
 
             try {
                 if(OnFileChanged == null) return;
-                if(!_Watchpoints.ContainsKey(e.FullPath)) return;
+                KeyValuePair<FileSystemWatcher, object> entry;
+                lock(_Watchpoints) {
+                    if(!_Watchpoints.TryGetValue(e.FullPath, out entry)) return;
+                }
 
                 // Events are paused during the callback so writes made by the handler do not cause
                 // re-entry; finally turns them back on, even if the handler throws or removed the
                 // entry.
-                _Watchpoints[e.FullPath].Key.EnableRaisingEvents = false;
-                OnFileChanged( this, new MonitorEventArgs(e.FullPath, e, _Watchpoints[e.FullPath].Value));
+                entry.Key.EnableRaisingEvents = false;
+                OnFileChanged( this, new MonitorEventArgs(e.FullPath, e, entry.Value));
             }
             finally {
                 KeyValuePair<FileSystemWatcher, object> watchpoint;
-                if(_Watchpoints.TryGetValue(e.FullPath, out watchpoint)) {
-                    watchpoint.Key.EnableRaisingEvents = true;
+                lock(_Watchpoints) {
+                    if(_Watchpoints.TryGetValue(e.FullPath, out watchpoint)) {
+                        watchpoint.Key.EnableRaisingEvents = true;
+                    }
                 }
             }
         }

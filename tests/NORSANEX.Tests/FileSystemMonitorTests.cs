@@ -11,7 +11,9 @@ namespace NORSANEX.Tests
         [Fact]
         public void RaisesChangeOnlyForWatchedFilesWhileRunning()
         {
-            var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            // Made under the current directory, so that b can be watched by its relative path.
+            var name = Path.GetRandomFileName();
+            var dir = Directory.CreateDirectory(name).FullName;
             try
             {
                 string a = Path.Combine(dir, "a.txt"), b = Path.Combine(dir, "b.txt"), c = Path.Combine(dir, "c.txt");
@@ -21,7 +23,7 @@ namespace NORSANEX.Tests
                 var monitor = new Monitor();
                 monitor.OnFileChanged += (sender, e) => events.Add(e);
                 monitor.AddWatchPoint(a, "A");
-                monitor.AddWatchPoint(b, "B");
+                monitor.AddWatchPoint(Path.Combine(name, "b.txt"), "B");
                 monitor.Start();
 
                 // Appending gives a single change event; rewriting would add one for the truncation.
