@@ -53,6 +53,7 @@ namespace NORSANEX
                 Image img2 = image.Resize((int)width, (int)height);
                 image.Dispose();
                 img2.Save(destination, imageFormat);
+                img2.Dispose();
             }
             catch
             {
