@@ -68,6 +68,7 @@ namespace NORSANEX
                 // property then logs and returns null, and Save does nothing.
                 Debug.Log(
                     $@"path cannot be null...");
+                GC.SuppressFinalize(this);
                 return;
             }
 
@@ -110,6 +111,13 @@ namespace NORSANEX
                 IsSaved = File.Exists(Path.Combine(Environment.CurrentDirectory, path));
             }
 
+            // Increment 'instances' count
+            ++_InstancesCount;
+
+            // Activate shell object again if it was released
+            if (_Shell == null)
+                _Shell = Activator.CreateInstance(_WSHShellObject);
+
             // Create shell link
             if ((_ShellLink = _Shell.CreateShortcut(path))
                 == null)
@@ -119,9 +127,6 @@ namespace NORSANEX
                 Debug.Log(
                     $"_Shell could not create a shortcut...\nPath:{path}");
             }
-
-            // Increment 'instances' count
-            ++_InstancesCount;
         }
 
         /// <summary>
@@ -135,6 +140,7 @@ namespace NORSANEX
                 // _Shell is static and shared by every instance, so it is released only when the
                 // last counted instance is finalized.
                 Marshal.FinalReleaseComObject(_Shell);
+                _Shell = null;
             }
         }
 
@@ -211,7 +217,7 @@ namespace NORSANEX
 
                     // case for 'window style'
                     case ShortcutField.WindowStyle:
-                        return _ShellLink.WindowStyle;
+                        return Convert.ToString(_ShellLink.WindowStyle);
 
                     // case for 'working directory'
                     case ShortcutField.WorkingDirectory:
