@@ -125,7 +125,7 @@ public class Int64_MediaPlaylist_Map : IDisposable, System.Collections.Generic.I
   public bool Contains(System.Collections.Generic.KeyValuePair<long, CPPMediaPlaylist> item) {
     // Compares references, and every getitem returns a new wrapper, so this is true only when both
     // sides are null unless CPPMediaPlaylist overrides ==.
-    if (this[item.Key] == item.Value)
+    if (this.ContainsKey(item.Key) && this[item.Key] == item.Value)
       return true;
     else
       return false;

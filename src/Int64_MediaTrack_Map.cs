@@ -115,7 +115,7 @@ public class Int64_MediaTrack_Map : IDisposable, System.Collections.Generic.IDic
   public bool Contains(System.Collections.Generic.KeyValuePair<long, CPPMediaTrack> item) {
     // Reference comparison on freshly created wrappers, so this is true only for null values
     // unless CPPMediaTrack overrides ==.
-    if (this[item.Key] == item.Value)
+    if (this.ContainsKey(item.Key) && this[item.Key] == item.Value)
       return true;
     else
       return false;

@@ -132,7 +132,7 @@ namespace NORSANEX {
     }
 
     public bool Contains(System.Collections.Generic.KeyValuePair<string, InfoValue> item) {
-      if (this[item.Key] == item.Value) {
+      if (this.ContainsKey(item.Key) && InfoValue.getCPtr(this[item.Key]).Handle == InfoValue.getCPtr(item.Value).Handle) {
         return true;
       } else {
         return false;

@@ -124,7 +124,7 @@ public class String_Object_Map :  IDisposable, IDictionary<string, CoreObject>, 
   }
 
   public bool Contains(KeyValuePair<string, CoreObject> item) {
-    if (this[item.Key] == item.Value) {
+    if (this.ContainsKey(item.Key) && this[item.Key] == item.Value) {
       return true;
     } else {
       return false;

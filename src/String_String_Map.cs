@@ -105,7 +105,7 @@ namespace NORSANEX {
     }
 
     public bool Contains(System.Collections.Generic.KeyValuePair<string, string> item) {
-      if (this[item.Key] == item.Value) {
+      if (this.ContainsKey(item.Key) && this[item.Key] == item.Value) {
         return true;
       } else {
         return false;

@@ -33,6 +33,20 @@ namespace NORSANEX.Tests
             Assert.True(map.Remove("os"));
             Assert.False(map.ContainsKey("os"));
             Assert.Equal(new[] { "name" }, map.Keys.ToArray());
+            Assert.False(map.Remove(new KeyValuePair<string, string>("os", "iOS")));
+        }
+
+        [Fact]
+        public void InfoValueMapRemovesThePairsItHolds()
+        {
+            var capacity = new InfoValue(128);
+            var map = new String_InfoValue_Map();
+            map.Add("capacity", capacity);
+            var pair = map.First();
+
+            Assert.False(map.Contains(new KeyValuePair<string, InfoValue>("model", capacity)));
+            Assert.True(map.Remove(pair));
+            Assert.Empty(map);
         }
 
         [Fact]
