@@ -110,6 +110,7 @@ namespace System.Drawing
             try {
                 System.IO.MemoryStream tempStream = new System.IO.MemoryStream();
                 image.Save(tempStream, System.Drawing.Imaging.ImageFormat.Bmp);
+                tempStream.Position = 0;
                 return System.Windows.Media.Imaging.BitmapFrame.Create(tempStream);
             }
             catch {
