@@ -282,6 +282,7 @@ namespace NORSANEX.Traits
 						_ListBoxItemsEditing.ResetContext();
 						e.Handled = true;
 					}
+					_MouseDownItem = null;
 					return;
 				}
 
