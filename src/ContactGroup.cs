@@ -53,9 +53,9 @@ public class ContactGroup : CoreObject, System.ComponentModel.INotifyPropertyCha
     get {
       if( _Contacts == null ) {
         if(HasSwigHandle()) {
-          var m = contacts();
+          var contactMap = contacts();
           // A null map gives an empty list, so callers can always enumerate the result.
-          _Contacts = m != null ? m.allValues().ToList() : new System.Collections.Generic.List<Contact>();
+          _Contacts = contactMap != null ? contactMap.allValues().ToList() : new System.Collections.Generic.List<Contact>();
 
         } else {
          _Contacts = new System.Collections.Generic.List<Contact>();

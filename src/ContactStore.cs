@@ -49,8 +49,8 @@ public class ContactStore : CoreObject, System.ComponentModel.INotifyPropertyCha
       if(_Groups == null) {
         if(HasSwigHandle()) {
           var l = new System.Collections.Generic.List<ContactGroup>();
-          ContactGroup_ObjectVector contactGmap = groups();
-          foreach(ContactGroup g in contactGmap) {
+          ContactGroup_ObjectVector groupVector = groups();
+          foreach(ContactGroup g in groupVector) {
             l.Add(g);
           }
           // Names are sorted before "All" goes in, so the localized "All" label stays first

@@ -80,7 +80,7 @@ namespace NORSANEX
       CurrentUpdateStatus = LastUpdateStatus;
     }
 
-    public void RefreshContentData(System.Windows.Input.ExecutedRoutedEventArgs sender)
+    public void RefreshContentData(System.Windows.Input.ExecutedRoutedEventArgs e)
     {
       CurrentUpdateStatus = UpdateStatus.Updating;
       Updater.RefreshData();

@@ -26,12 +26,12 @@ namespace NORSANEX
 		/// The count starts at 2001-01-01, which is 978307200 seconds after the Unix epoch.
 		/// Example: 0 gives 2001-01-01. Out-of-range input returns that epoch.
 		/// </summary>
-		public static System.DateTime SystemDateTimeFromAppleTimestamp(long unixTimestamp)
+		public static System.DateTime SystemDateTimeFromAppleTimestamp(long appleTimestamp)
 		{
 			System.DateTime dtDateTime = new System.DateTime(2001, 1, 1, 0, 0, 0);
 			try
 			{
-				return dtDateTime.AddSeconds(unixTimestamp);
+				return dtDateTime.AddSeconds(appleTimestamp);
 			}
 			catch
 			{

@@ -87,13 +87,13 @@ public class Int64_CPPMediaTrack_Map_ObjectDictionary : ObjectDictionaryBase<lon
 
   public Int64_Vector allKeys() {
     // Each call builds a new key vector that the returned wrapper owns, so the caller disposes it.
-    Int64_Vector tmpResult = new Int64_Vector(NORSANEXToolKitPINVOKE.Int64_CPPMediaTrack_Map_ObjectDictionary_allKeys(swigCPtr), true);
-    return tmpResult;
+    Int64_Vector ret = new Int64_Vector(NORSANEXToolKitPINVOKE.Int64_CPPMediaTrack_Map_ObjectDictionary_allKeys(swigCPtr), true);
+    return ret;
   }
 
   public CPPMediaTrack_ObjectVector allValues() {
-    CPPMediaTrack_ObjectVector tmpResult = new CPPMediaTrack_ObjectVector(NORSANEXToolKitPINVOKE.Int64_CPPMediaTrack_Map_ObjectDictionary_allValues(swigCPtr), true);
-    return tmpResult;
+    CPPMediaTrack_ObjectVector ret = new CPPMediaTrack_ObjectVector(NORSANEXToolKitPINVOKE.Int64_CPPMediaTrack_Map_ObjectDictionary_allValues(swigCPtr), true);
+    return ret;
   }
 
   public ulong count() {
@@ -108,10 +108,10 @@ public class Int64_CPPMediaTrack_Map_ObjectDictionary : ObjectDictionaryBase<lon
   }
 
   public CPPMediaTrack objectForKey(long key) {
-    IntPtr tmpResult = NORSANEXToolKitPINVOKE.Int64_CPPMediaTrack_Map_ObjectDictionary_objectForKey(swigCPtr, key);
+    IntPtr cPtr = NORSANEXToolKitPINVOKE.Int64_CPPMediaTrack_Map_ObjectDictionary_objectForKey(swigCPtr, key);
     // A zero pointer means the key is absent and gives null. The element wrapper does not own the
     // track, so disposing it leaves the entry in place.
-    return (tmpResult == IntPtr.Zero) ? null : new CPPMediaTrack(tmpResult, false);
+    return (cPtr == IntPtr.Zero) ? null : new CPPMediaTrack(cPtr, false);
   }
 
   /// <summary>

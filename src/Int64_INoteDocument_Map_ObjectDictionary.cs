@@ -86,13 +86,13 @@ public class Int64_INoteDocument_Map_ObjectDictionary : ObjectDictionaryBase<lon
 
   public Int64_Vector allKeys() {
     // Builds a fresh key vector owned by the returned wrapper, which the caller should dispose.
-    Int64_Vector tmpResult = new Int64_Vector(NORSANEXToolKitPINVOKE.Int64_INoteDocument_Map_ObjectDictionary_allKeys(swigCPtr), true);
-    return tmpResult;
+    Int64_Vector ret = new Int64_Vector(NORSANEXToolKitPINVOKE.Int64_INoteDocument_Map_ObjectDictionary_allKeys(swigCPtr), true);
+    return ret;
   }
 
   public INoteDocument_ObjectVector allValues() {
-    INoteDocument_ObjectVector tmpResult = new INoteDocument_ObjectVector(NORSANEXToolKitPINVOKE.Int64_INoteDocument_Map_ObjectDictionary_allValues(swigCPtr), true);
-    return tmpResult;
+    INoteDocument_ObjectVector ret = new INoteDocument_ObjectVector(NORSANEXToolKitPINVOKE.Int64_INoteDocument_Map_ObjectDictionary_allValues(swigCPtr), true);
+    return ret;
   }
 
   public ulong count() {
@@ -107,10 +107,10 @@ public class Int64_INoteDocument_Map_ObjectDictionary : ObjectDictionaryBase<lon
   }
 
   public INoteDocument objectForKey(long key) {
-    IntPtr tmpResult = NORSANEXToolKitPINVOKE.Int64_INoteDocument_Map_ObjectDictionary_objectForKey(swigCPtr, key);
+    IntPtr cPtr = NORSANEXToolKitPINVOKE.Int64_INoteDocument_Map_ObjectDictionary_objectForKey(swigCPtr, key);
     // A zero pointer means no entry and yields null. The document wrapper is created without
     // ownership, so disposing it does not free the stored document.
-    return (tmpResult == IntPtr.Zero) ? null : new INoteDocument(tmpResult, false);
+    return (cPtr == IntPtr.Zero) ? null : new INoteDocument(cPtr, false);
   }
 
   /// <summary>

@@ -85,13 +85,13 @@ public class Int64_MessageBase_Map_ObjectDictionary : ObjectDictionaryBase<long,
 
   public Int64_Vector allKeys() {
     // Returns a newly built key vector that its wrapper owns, so the caller disposes it.
-    Int64_Vector tmpResult = new Int64_Vector(NORSANEXToolKitPINVOKE.Int64_MessageBase_Map_ObjectDictionary_allKeys(swigCPtr), true);
-    return tmpResult;
+    Int64_Vector ret = new Int64_Vector(NORSANEXToolKitPINVOKE.Int64_MessageBase_Map_ObjectDictionary_allKeys(swigCPtr), true);
+    return ret;
   }
 
   public MessageBase_ObjectVector allValues() {
-    MessageBase_ObjectVector tmpResult = new MessageBase_ObjectVector(NORSANEXToolKitPINVOKE.Int64_MessageBase_Map_ObjectDictionary_allValues(swigCPtr), true);
-    return tmpResult;
+    MessageBase_ObjectVector ret = new MessageBase_ObjectVector(NORSANEXToolKitPINVOKE.Int64_MessageBase_Map_ObjectDictionary_allValues(swigCPtr), true);
+    return ret;
   }
 
   public ulong count() {
@@ -106,10 +106,10 @@ public class Int64_MessageBase_Map_ObjectDictionary : ObjectDictionaryBase<long,
   }
 
   public MessageBase objectForKey(long key) {
-    IntPtr tmpResult = NORSANEXToolKitPINVOKE.Int64_MessageBase_Map_ObjectDictionary_objectForKey(swigCPtr, key);
+    IntPtr cPtr = NORSANEXToolKitPINVOKE.Int64_MessageBase_Map_ObjectDictionary_objectForKey(swigCPtr, key);
     // A zero pointer means the key has no entry and returns null. The message wrapper is
     // non-owning, so disposing it keeps the stored message.
-    return (tmpResult == IntPtr.Zero) ? null : new MessageBase(tmpResult, false);
+    return (cPtr == IntPtr.Zero) ? null : new MessageBase(cPtr, false);
   }
 
   /// <summary>

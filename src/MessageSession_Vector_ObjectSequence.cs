@@ -116,18 +116,18 @@ namespace NORSANEX
 		}
 		public override MessageSession objectAtIndex(ulong pos)
 		{
-			System.IntPtr intPtr = NORSANEXToolKitPINVOKE.MessageSession_Vector_ObjectSequence_objectAtIndex(this.swigCPtr, pos);
-			return (!(intPtr == System.IntPtr.Zero)) ? new MessageSession(intPtr, false) : null;
+			System.IntPtr cPtr = NORSANEXToolKitPINVOKE.MessageSession_Vector_ObjectSequence_objectAtIndex(this.swigCPtr, pos);
+			return (!(cPtr == System.IntPtr.Zero)) ? new MessageSession(cPtr, false) : null;
 		}
 		public MessageSession firstObject()
 		{
-			System.IntPtr intPtr = NORSANEXToolKitPINVOKE.MessageSession_Vector_ObjectSequence_firstObject(this.swigCPtr);
-			return (!(intPtr == System.IntPtr.Zero)) ? new MessageSession(intPtr, false) : null;
+			System.IntPtr cPtr = NORSANEXToolKitPINVOKE.MessageSession_Vector_ObjectSequence_firstObject(this.swigCPtr);
+			return (!(cPtr == System.IntPtr.Zero)) ? new MessageSession(cPtr, false) : null;
 		}
 		public MessageSession lastObject()
 		{
-			System.IntPtr intPtr = NORSANEXToolKitPINVOKE.MessageSession_Vector_ObjectSequence_lastObject(this.swigCPtr);
-			return (!(intPtr == System.IntPtr.Zero)) ? new MessageSession(intPtr, false) : null;
+			System.IntPtr cPtr = NORSANEXToolKitPINVOKE.MessageSession_Vector_ObjectSequence_lastObject(this.swigCPtr);
+			return (!(cPtr == System.IntPtr.Zero)) ? new MessageSession(cPtr, false) : null;
 		}
 		/// <summary>
 		/// Only the pointer is stored. The wrapper passed in keeps its own ownership flag.

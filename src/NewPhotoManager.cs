@@ -219,13 +219,13 @@ namespace NORSANEX
 
 			// Each destination path key maps to its own native vector. Because the keys come from
 			// a Dictionary, a path appears at most once.
-			Photo_Vector_Map castObjects = new Photo_Vector_Map();
+			Photo_Vector_Map itemsByPath = new Photo_Vector_Map();
 			foreach (System.Collections.Generic.KeyValuePair<string, System.Collections.Generic.List<NewPhoto>> pair in itemsWithPaths)
 			{
-				castObjects.Add(pair.Key, pair.Value.ToObjectVector<NewPhoto, NewPhoto_ObjectVector>());
+				itemsByPath.Add(pair.Key, pair.Value.ToObjectVector<NewPhoto, NewPhoto_ObjectVector>());
 			}
 
-			return operationCopySidebarItemsToComputer(castObjects).unsafePointer();
+			return operationCopySidebarItemsToComputer(itemsByPath).unsafePointer();
 		}
 
 		public Operation OperationCopyAssetsToComputer(System.Collections.Generic.List<NewPhoto> items, string path)

@@ -14,10 +14,10 @@ namespace NORSANEX {
         /// </summary>
         public void AddRange(IList list) {
             _Adding = true;
-            foreach(var _var in list) {
-                if(_var is T) {
-                    var var = (T)_var;
-                    Add(var);
+            foreach(var item in list) {
+                if(item is T) {
+                    var typedItem = (T)item;
+                    Add(typedItem);
                 }
             }
             _Adding = false;
@@ -28,10 +28,10 @@ namespace NORSANEX {
             _Adding = true;
             // The Clear event is held back as well. Listeners get only the final Reset.
             this.Clear();
-            foreach(var _var in list) {
-                if(_var is T) {
-                    var var = (T)_var;
-                    Add(var);
+            foreach(var item in list) {
+                if(item is T) {
+                    var typedItem = (T)item;
+                    Add(typedItem);
                 }
             }
             _Adding = false;

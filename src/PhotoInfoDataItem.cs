@@ -241,8 +241,8 @@ public enum InfoDataItemType {
 /// <returns type=":NoCodeDocs">NoCodeDocs</returns>
   public PhotoInfoDataItem_ObjectVector subItems() {
     // true makes this wrapper own the returned native vector and free it when disposed.
-    PhotoInfoDataItem_ObjectVector tmp = new PhotoInfoDataItem_ObjectVector(NORSANEXToolKitPINVOKE.PhotoInfoDataItem_subItems__SWIG_0(swigCPtr), true);
-    return tmp;
+    PhotoInfoDataItem_ObjectVector ret = new PhotoInfoDataItem_ObjectVector(NORSANEXToolKitPINVOKE.PhotoInfoDataItem_subItems__SWIG_0(swigCPtr), true);
+    return ret;
   }
 
 	/// <summary>

@@ -901,9 +901,9 @@ public class iOSDevice : Device {
     // Always returns a wrapper, never null on the managed side, so test creation through error or
     // the wrapped value. The pending check runs after the wrapper is built; it rethrows
     // marshalling errors such as a null productType.
-    iOSDevice_SafePointer c = new iOSDevice_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_createiOSDeviceFromAMDevice(SWIGTYPE_p_CF__ObjectT_AMDeviceRef_t.getCPtr(amDevice), SWIGTYPE_p_CF__ObjectT_AMDevicePowerAssertionRef_t.getCPtr(powerAssertion), productType, deviceWasPasscodeLocked, Error_OptionalOutParameter.getCPtr(error)), true);
+    iOSDevice_SafePointer ret = new iOSDevice_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_createiOSDeviceFromAMDevice(SWIGTYPE_p_CF__ObjectT_AMDeviceRef_t.getCPtr(amDevice), SWIGTYPE_p_CF__ObjectT_AMDevicePowerAssertionRef_t.getCPtr(powerAssertion), productType, deviceWasPasscodeLocked, Error_OptionalOutParameter.getCPtr(error)), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   /// <summary>
@@ -911,18 +911,18 @@ public class iOSDevice : Device {
   /// null udid surfaces through the pending check.
   /// </summary>
   public static iOSDevice_SafePointer createiOSDeviceFromCacheEntry(string udid, CFDictionary properties, bool largeNumberOfDevicesInCache) {
-    iOSDevice_SafePointer c = new iOSDevice_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_createiOSDeviceFromCacheEntry(udid, CFDictionary.getCPtr(properties), largeNumberOfDevicesInCache), true);
+    iOSDevice_SafePointer ret = new iOSDevice_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_createiOSDeviceFromCacheEntry(udid, CFDictionary.getCPtr(properties), largeNumberOfDevicesInCache), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool setAMDevice(SWIGTYPE_p_CF__ObjectT_AMDeviceRef_t amDevice, InterfaceType interfaceType, SWIGTYPE_p_CF__ObjectT_AMDevicePowerAssertionRef_t amDevicePowerAssertion) {
     // interfaceType crosses as its int value. The C# InterfaceType members must keep the same
     // numbers as the native enumeration, or the native side receives a different interface than
     // the caller meant. The pending check rethrows errors raised while marshalling the arguments.
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_setAMDevice(swigCPtr, SWIGTYPE_p_CF__ObjectT_AMDeviceRef_t.getCPtr(amDevice), (int)interfaceType, SWIGTYPE_p_CF__ObjectT_AMDevicePowerAssertionRef_t.getCPtr(amDevicePowerAssertion));
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_setAMDevice(swigCPtr, SWIGTYPE_p_CF__ObjectT_AMDeviceRef_t.getCPtr(amDevice), (int)interfaceType, SWIGTYPE_p_CF__ObjectT_AMDevicePowerAssertionRef_t.getCPtr(amDevicePowerAssertion));
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public void removeAMDevice(SWIGTYPE_p_CF__ObjectT_AMDeviceRef_t amDevice) {
@@ -960,15 +960,15 @@ public class iOSDevice : Device {
   /// while marshalling that handle.
   /// </summary>
   public bool disconnect(SWIGTYPE_p_NORSANEX__SafeAMDevice safeAMDevice, Error_OptionalOutParameter error) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_disconnect__SWIG_0(swigCPtr, SWIGTYPE_p_NORSANEX__SafeAMDevice.getCPtr(safeAMDevice), Error_OptionalOutParameter.getCPtr(error));
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_disconnect__SWIG_0(swigCPtr, SWIGTYPE_p_NORSANEX__SafeAMDevice.getCPtr(safeAMDevice), Error_OptionalOutParameter.getCPtr(error));
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool disconnect(SWIGTYPE_p_NORSANEX__SafeAMDevice safeAMDevice) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_disconnect__SWIG_1(swigCPtr, SWIGTYPE_p_NORSANEX__SafeAMDevice.getCPtr(safeAMDevice));
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_disconnect__SWIG_1(swigCPtr, SWIGTYPE_p_NORSANEX__SafeAMDevice.getCPtr(safeAMDevice));
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool tryToWakeUp(Error_OptionalOutParameter error) {
@@ -992,9 +992,9 @@ public class iOSDevice : Device {
   }
 
   public bool checkAMDeviceConnection(SWIGTYPE_p_CF__ObjectT_AMDeviceRef_t amDevice) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_checkAMDeviceConnection(swigCPtr, SWIGTYPE_p_CF__ObjectT_AMDeviceRef_t.getCPtr(amDevice));
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_checkAMDeviceConnection(swigCPtr, SWIGTYPE_p_CF__ObjectT_AMDeviceRef_t.getCPtr(amDevice));
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool checkConnectionWithShowAlert(Error_OptionalOutParameter error) {
@@ -1010,15 +1010,15 @@ public class iOSDevice : Device {
   }
 
   public bool checkConnectionAndShowDatasetScreen(string scheme, Error_OptionalOutParameter error) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_checkConnectionAndShowDatasetScreen__SWIG_0(swigCPtr, scheme, Error_OptionalOutParameter.getCPtr(error));
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_checkConnectionAndShowDatasetScreen__SWIG_0(swigCPtr, scheme, Error_OptionalOutParameter.getCPtr(error));
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool checkConnectionAndShowDatasetScreen(string scheme) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_checkConnectionAndShowDatasetScreen__SWIG_1(swigCPtr, scheme);
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_checkConnectionAndShowDatasetScreen__SWIG_1(swigCPtr, scheme);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   /// <summary>
@@ -1026,15 +1026,15 @@ public class iOSDevice : Device {
   /// is passed as it stands; nothing here checks its length.
   /// </summary>
   public bool checkConnectionAndShowDatasetScreen(String_Vector schemes, Error_OptionalOutParameter error) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_checkConnectionAndShowDatasetScreen__SWIG_2(swigCPtr, String_Vector.getCPtr(schemes), Error_OptionalOutParameter.getCPtr(error));
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_checkConnectionAndShowDatasetScreen__SWIG_2(swigCPtr, String_Vector.getCPtr(schemes), Error_OptionalOutParameter.getCPtr(error));
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool checkConnectionAndShowDatasetScreen(String_Vector schemes) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_checkConnectionAndShowDatasetScreen__SWIG_3(swigCPtr, String_Vector.getCPtr(schemes));
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_checkConnectionAndShowDatasetScreen__SWIG_3(swigCPtr, String_Vector.getCPtr(schemes));
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   /// <summary>
@@ -1042,9 +1042,9 @@ public class iOSDevice : Device {
   /// asked repeatedly. The next one takes a bool that is fixed when the call is made.
   /// </summary>
   public bool checkConnectionAndShowWizardScreen(Error_OptionalOutParameter error, bool checkForUSBConnection, SWIGTYPE_p_std__functionT_bool_fvoidF_t cancelled, SWIGTYPE_p_std__functionT_void_fvoidF_t cancelFunction) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_checkConnectionAndShowWizardScreen__SWIG_0(swigCPtr, Error_OptionalOutParameter.getCPtr(error), checkForUSBConnection, SWIGTYPE_p_std__functionT_bool_fvoidF_t.getCPtr(cancelled), SWIGTYPE_p_std__functionT_void_fvoidF_t.getCPtr(cancelFunction));
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_checkConnectionAndShowWizardScreen__SWIG_0(swigCPtr, Error_OptionalOutParameter.getCPtr(error), checkForUSBConnection, SWIGTYPE_p_std__functionT_bool_fvoidF_t.getCPtr(cancelled), SWIGTYPE_p_std__functionT_void_fvoidF_t.getCPtr(cancelFunction));
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   /// <summary>
@@ -1052,9 +1052,9 @@ public class iOSDevice : Device {
   /// cannot cancel anything.
   /// </summary>
   public bool checkConnectionAndShowWizardScreen(Error_OptionalOutParameter error, bool checkForUSBConnection, bool cancelled, SWIGTYPE_p_std__functionT_void_fvoidF_t cancelFunction) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_checkConnectionAndShowWizardScreen__SWIG_1(swigCPtr, Error_OptionalOutParameter.getCPtr(error), checkForUSBConnection, cancelled, SWIGTYPE_p_std__functionT_void_fvoidF_t.getCPtr(cancelFunction));
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_checkConnectionAndShowWizardScreen__SWIG_1(swigCPtr, Error_OptionalOutParameter.getCPtr(error), checkForUSBConnection, cancelled, SWIGTYPE_p_std__functionT_void_fvoidF_t.getCPtr(cancelFunction));
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   /// <summary>
@@ -1062,9 +1062,9 @@ public class iOSDevice : Device {
   /// checkConnectionAndShowWizardScreen.
   /// </summary>
   public bool checkFindMyDeviceAndShowWizardScreen(bool cancelled, SWIGTYPE_p_std__functionT_void_fvoidF_t cancelFunction) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_checkFindMyDeviceAndShowWizardScreen(swigCPtr, cancelled, SWIGTYPE_p_std__functionT_void_fvoidF_t.getCPtr(cancelFunction));
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_checkFindMyDeviceAndShowWizardScreen(swigCPtr, cancelled, SWIGTYPE_p_std__functionT_void_fvoidF_t.getCPtr(cancelFunction));
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool checkIfReachable() {
@@ -1139,9 +1139,9 @@ public class iOSDevice : Device {
   /// version.
   /// </summary>
   public override bool isOfClass(string deviceClass) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_isOfClass(swigCPtr, deviceClass);
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_isOfClass(swigCPtr, deviceClass);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public override string deviceDisplayClass() {
@@ -1198,15 +1198,15 @@ public class iOSDevice : Device {
   }
 
   public bool hasMinOSVersionOrDeviceClass(string version, bool visionOSIsCompatible) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_hasMinOSVersionOrDeviceClass__SWIG_2(swigCPtr, version, visionOSIsCompatible);
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_hasMinOSVersionOrDeviceClass__SWIG_2(swigCPtr, version, visionOSIsCompatible);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool hasMinOSVersionOrDeviceClass(string version) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_hasMinOSVersionOrDeviceClass__SWIG_3(swigCPtr, version);
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_hasMinOSVersionOrDeviceClass__SWIG_3(swigCPtr, version);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   /// <summary>
@@ -1222,15 +1222,15 @@ public class iOSDevice : Device {
   }
 
   public bool hasMaxOSVersionAndNotDeviceClass(string version, bool visionOSIsNotCompatible) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_hasMaxOSVersionAndNotDeviceClass__SWIG_2(swigCPtr, version, visionOSIsNotCompatible);
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_hasMaxOSVersionAndNotDeviceClass__SWIG_2(swigCPtr, version, visionOSIsNotCompatible);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool hasMaxOSVersionAndNotDeviceClass(string version) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_hasMaxOSVersionAndNotDeviceClass__SWIG_3(swigCPtr, version);
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_hasMaxOSVersionAndNotDeviceClass__SWIG_3(swigCPtr, version);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   /// <summary>
@@ -1330,9 +1330,9 @@ public class iOSDevice : Device {
   /// errors for that argument are thrown here.
   /// </summary>
   public bool checkIfEnoughAvailableSpace(ulong requiredBytes, Error error) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_checkIfEnoughAvailableSpace(swigCPtr, requiredBytes, Error.getCPtr(error));
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_checkIfEnoughAvailableSpace(swigCPtr, requiredBytes, Error.getCPtr(error));
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public string organizationName() {
@@ -1410,27 +1410,27 @@ public class iOSDevice : Device {
   /// through the pending check.
   /// </summary>
   public CFAutoPointer getValue(string domain, string key, Error_OptionalOutParameter error) {
-    CFAutoPointer c = new CFAutoPointer(NORSANEXToolKitPINVOKE.iOSDevice_getValue__SWIG_0(swigCPtr, domain, key, Error_OptionalOutParameter.getCPtr(error)), true);
+    CFAutoPointer ret = new CFAutoPointer(NORSANEXToolKitPINVOKE.iOSDevice_getValue__SWIG_0(swigCPtr, domain, key, Error_OptionalOutParameter.getCPtr(error)), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public CFAutoPointer getValue(string domain, string key) {
-    CFAutoPointer c = new CFAutoPointer(NORSANEXToolKitPINVOKE.iOSDevice_getValue__SWIG_1(swigCPtr, domain, key), true);
+    CFAutoPointer ret = new CFAutoPointer(NORSANEXToolKitPINVOKE.iOSDevice_getValue__SWIG_1(swigCPtr, domain, key), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool removeValue(string domain, string key, Error_OptionalOutParameter error) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_removeValue__SWIG_0(swigCPtr, domain, key, Error_OptionalOutParameter.getCPtr(error));
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_removeValue__SWIG_0(swigCPtr, domain, key, Error_OptionalOutParameter.getCPtr(error));
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool removeValue(string domain, string key) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_removeValue__SWIG_1(swigCPtr, domain, key);
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_removeValue__SWIG_1(swigCPtr, domain, key);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   /// <summary>
@@ -1438,9 +1438,9 @@ public class iOSDevice : Device {
   /// unchanged.
   /// </summary>
   public CFAutoPointer readValue(SWIGTYPE_p_CF__ObjectT_AMDeviceRef_t amDevice, string domain, string key, ulong type) {
-    CFAutoPointer c = new CFAutoPointer(NORSANEXToolKitPINVOKE.iOSDevice_readValue(swigCPtr, SWIGTYPE_p_CF__ObjectT_AMDeviceRef_t.getCPtr(amDevice), domain, key, type), true);
+    CFAutoPointer ret = new CFAutoPointer(NORSANEXToolKitPINVOKE.iOSDevice_readValue(swigCPtr, SWIGTYPE_p_CF__ObjectT_AMDeviceRef_t.getCPtr(amDevice), domain, key, type), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   /// <summary>
@@ -1449,15 +1449,15 @@ public class iOSDevice : Device {
   /// so a pending exception from them is rethrown after the call.
   /// </summary>
   public bool setValue(string domain, string key, IntPtr value, Error_OptionalOutParameter error) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_setValue__SWIG_0(swigCPtr, domain, key, value, Error_OptionalOutParameter.getCPtr(error));
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_setValue__SWIG_0(swigCPtr, domain, key, value, Error_OptionalOutParameter.getCPtr(error));
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool setValue(string domain, string key, IntPtr value) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_setValue__SWIG_1(swigCPtr, domain, key, value);
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_setValue__SWIG_1(swigCPtr, domain, key, value);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   /// <summary>
@@ -1465,15 +1465,15 @@ public class iOSDevice : Device {
   /// are separate native entries.
   /// </summary>
   public bool setName(string name, Error_OptionalOutParameter error) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_setName__SWIG_0(swigCPtr, name, Error_OptionalOutParameter.getCPtr(error));
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_setName__SWIG_0(swigCPtr, name, Error_OptionalOutParameter.getCPtr(error));
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool setName(string name) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_setName__SWIG_1(swigCPtr, name);
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_setName__SWIG_1(swigCPtr, name);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public string getCountry() {
@@ -1481,39 +1481,39 @@ public class iOSDevice : Device {
   }
 
   public bool setLanguage(string language, Error_OptionalOutParameter error) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_setLanguage__SWIG_0(swigCPtr, language, Error_OptionalOutParameter.getCPtr(error));
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_setLanguage__SWIG_0(swigCPtr, language, Error_OptionalOutParameter.getCPtr(error));
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool setLanguage(string language) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_setLanguage__SWIG_1(swigCPtr, language);
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_setLanguage__SWIG_1(swigCPtr, language);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool setLocale(string locale, Error_OptionalOutParameter error) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_setLocale__SWIG_0(swigCPtr, locale, Error_OptionalOutParameter.getCPtr(error));
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_setLocale__SWIG_0(swigCPtr, locale, Error_OptionalOutParameter.getCPtr(error));
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool setLocale(string locale) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_setLocale__SWIG_1(swigCPtr, locale);
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_setLocale__SWIG_1(swigCPtr, locale);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool setLanguageAndCountry(string language, string country, Error_OptionalOutParameter error) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_setLanguageAndCountry__SWIG_0(swigCPtr, language, country, Error_OptionalOutParameter.getCPtr(error));
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_setLanguageAndCountry__SWIG_0(swigCPtr, language, country, Error_OptionalOutParameter.getCPtr(error));
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool setLanguageAndCountry(string language, string country) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_setLanguageAndCountry__SWIG_1(swigCPtr, language, country);
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_setLanguageAndCountry__SWIG_1(swigCPtr, language, country);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   /// <summary>
@@ -1594,9 +1594,9 @@ public class iOSDevice : Device {
   /// rethrows pending exceptions. showDialog is passed through as is.
   /// </summary>
   public bool checkBFUState(bool showDialog, Error error) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_checkBFUState(swigCPtr, showDialog, Error.getCPtr(error));
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_checkBFUState(swigCPtr, showDialog, Error.getCPtr(error));
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool checkIfPasscodeLocked() {
@@ -1609,15 +1609,15 @@ public class iOSDevice : Device {
   /// return value.
   /// </summary>
   public bool checkIfPasscodeLocked(ref bool deviceConnectionUnavailable, Error_OptionalOutParameter error) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_checkIfPasscodeLocked__SWIG_1(swigCPtr, ref deviceConnectionUnavailable, Error_OptionalOutParameter.getCPtr(error));
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_checkIfPasscodeLocked__SWIG_1(swigCPtr, ref deviceConnectionUnavailable, Error_OptionalOutParameter.getCPtr(error));
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool checkIfPasscodeLocked(ref bool deviceConnectionUnavailable) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_checkIfPasscodeLocked__SWIG_2(swigCPtr, ref deviceConnectionUnavailable);
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_checkIfPasscodeLocked__SWIG_2(swigCPtr, ref deviceConnectionUnavailable);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool checkIfPasscodeIsConfigured() {
@@ -1629,21 +1629,21 @@ public class iOSDevice : Device {
   }
 
   public bool checkIfPasscodeLockedAndShowDialog(bool showDialog, bool forceForAgent, string message, bool forceShowDialog, Error_OptionalOutParameter error) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_checkIfPasscodeLockedAndShowDialog__SWIG_0(swigCPtr, showDialog, forceForAgent, message, forceShowDialog, Error_OptionalOutParameter.getCPtr(error));
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_checkIfPasscodeLockedAndShowDialog__SWIG_0(swigCPtr, showDialog, forceForAgent, message, forceShowDialog, Error_OptionalOutParameter.getCPtr(error));
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool checkIfPasscodeLockedAndShowDialog(bool showDialog, bool forceForAgent, string message, bool forceShowDialog) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_checkIfPasscodeLockedAndShowDialog__SWIG_1(swigCPtr, showDialog, forceForAgent, message, forceShowDialog);
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_checkIfPasscodeLockedAndShowDialog__SWIG_1(swigCPtr, showDialog, forceForAgent, message, forceShowDialog);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool checkIfPasscodeLockedAndShowDialog(bool showDialog, bool forceForAgent, string message) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_checkIfPasscodeLockedAndShowDialog__SWIG_2(swigCPtr, showDialog, forceForAgent, message);
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_checkIfPasscodeLockedAndShowDialog__SWIG_2(swigCPtr, showDialog, forceForAgent, message);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool checkIfPasscodeLockedAndShowDialog(bool showDialog, bool forceForAgent) {
@@ -1662,15 +1662,15 @@ public class iOSDevice : Device {
   /// As with the wizard-screen checks, cancelled is a plain bool fixed when the call is made.
   /// </summary>
   public bool checkIfPasscodeLockedAndShowWizardScreen(bool showScreen, bool cancelled, SWIGTYPE_p_std__functionT_void_fvoidF_t cancelFunction, Error_OptionalOutParameter error) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_checkIfPasscodeLockedAndShowWizardScreen__SWIG_0(swigCPtr, showScreen, cancelled, SWIGTYPE_p_std__functionT_void_fvoidF_t.getCPtr(cancelFunction), Error_OptionalOutParameter.getCPtr(error));
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_checkIfPasscodeLockedAndShowWizardScreen__SWIG_0(swigCPtr, showScreen, cancelled, SWIGTYPE_p_std__functionT_void_fvoidF_t.getCPtr(cancelFunction), Error_OptionalOutParameter.getCPtr(error));
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool checkIfPasscodeLockedAndShowWizardScreen(bool showScreen, bool cancelled, SWIGTYPE_p_std__functionT_void_fvoidF_t cancelFunction) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_checkIfPasscodeLockedAndShowWizardScreen__SWIG_1(swigCPtr, showScreen, cancelled, SWIGTYPE_p_std__functionT_void_fvoidF_t.getCPtr(cancelFunction));
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_checkIfPasscodeLockedAndShowWizardScreen__SWIG_1(swigCPtr, showScreen, cancelled, SWIGTYPE_p_std__functionT_void_fvoidF_t.getCPtr(cancelFunction));
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool checkIfNeedsPasscodeUnlock() {
@@ -1686,15 +1686,15 @@ public class iOSDevice : Device {
   }
 
   public bool verifyBackupPassword(string password, Error_OptionalOutParameter error) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_verifyBackupPassword__SWIG_0(swigCPtr, password, Error_OptionalOutParameter.getCPtr(error));
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_verifyBackupPassword__SWIG_0(swigCPtr, password, Error_OptionalOutParameter.getCPtr(error));
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool verifyBackupPassword(string password) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_verifyBackupPassword__SWIG_1(swigCPtr, password);
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_verifyBackupPassword__SWIG_1(swigCPtr, password);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public void detachBackup() {
@@ -1852,27 +1852,27 @@ public class iOSDevice : Device {
   /// the call.
   /// </summary>
   public bool acceptsRestoreWithAvailableVersion(Version sourceVersion, ref bool requiresUpdate) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_acceptsRestoreWithAvailableVersion(swigCPtr, Version.getCPtr(sourceVersion), ref requiresUpdate);
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_acceptsRestoreWithAvailableVersion(swigCPtr, Version.getCPtr(sourceVersion), ref requiresUpdate);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool acceptsRestoreWithVersion(Version sourceVersion) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_acceptsRestoreWithVersion(swigCPtr, Version.getCPtr(sourceVersion));
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_acceptsRestoreWithVersion(swigCPtr, Version.getCPtr(sourceVersion));
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool acceptsRestoreWithBackup(Backup_SafePointer sourceBackup, Error_OptionalOutParameter error) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_acceptsRestoreWithBackup(swigCPtr, Backup_SafePointer.getCPtr(sourceBackup), Error_OptionalOutParameter.getCPtr(error));
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_acceptsRestoreWithBackup(swigCPtr, Backup_SafePointer.getCPtr(sourceBackup), Error_OptionalOutParameter.getCPtr(error));
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool shouldEraseBeforeRestore(Backup_SafePointer sourceBackup) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_shouldEraseBeforeRestore(swigCPtr, Backup_SafePointer.getCPtr(sourceBackup));
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_shouldEraseBeforeRestore(swigCPtr, Backup_SafePointer.getCPtr(sourceBackup));
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public void showShouldEraseBeforeRestoreWarning(bool isTransfer) {
@@ -1942,9 +1942,9 @@ public class iOSDevice : Device {
   /// separate result.
   /// </summary>
   public bool hasEnoughSpaceToBackup(ref bool outVolumeIsAvailable) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_hasEnoughSpaceToBackup(swigCPtr, ref outVolumeIsAvailable);
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_hasEnoughSpaceToBackup(swigCPtr, ref outVolumeIsAvailable);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public void shutdownASync() {
@@ -2083,9 +2083,9 @@ public class iOSDevice : Device {
   public LegacyOperation_SafePointer exportRawData(string destinationFolder, LegacyOperation.RunType runType) {
     // runType crosses as its int value, so LegacyOperation.RunType must match the native
     // numbering. destinationFolder is a string, so null surfaces through the pending check.
-    LegacyOperation_SafePointer c = new LegacyOperation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_exportRawData(swigCPtr, destinationFolder, (int)runType), true);
+    LegacyOperation_SafePointer ret = new LegacyOperation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_exportRawData(swigCPtr, destinationFolder, (int)runType), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool confirmExportRawData() {
@@ -2168,15 +2168,15 @@ public class iOSDevice : Device {
   /// is passed through unchanged.
   /// </summary>
   public bool changeBackupPassword(string oldPassword, string newPassword, bool savePassword, Error_OptionalOutParameter error) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_changeBackupPassword__SWIG_0(swigCPtr, oldPassword, newPassword, savePassword, Error_OptionalOutParameter.getCPtr(error));
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_changeBackupPassword__SWIG_0(swigCPtr, oldPassword, newPassword, savePassword, Error_OptionalOutParameter.getCPtr(error));
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool changeBackupPassword(string oldPassword, string newPassword, bool savePassword) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_changeBackupPassword__SWIG_1(swigCPtr, oldPassword, newPassword, savePassword);
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_changeBackupPassword__SWIG_1(swigCPtr, oldPassword, newPassword, savePassword);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public void enableiCloudBackupASync() {
@@ -2221,66 +2221,66 @@ public class iOSDevice : Device {
   /// returned whatever async is set to.
   /// </summary>
   public Operation_SafePointer exportAllData(String_Vector bundleIDs, string destinationPath, bool async, string targetFilename, string format, bool exportInfo, bool createDatasetFolders, bool backupDevice) {
-    Operation_SafePointer c = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_exportAllData__SWIG_0(swigCPtr, String_Vector.getCPtr(bundleIDs), destinationPath, async, targetFilename, format, exportInfo, createDatasetFolders, backupDevice), true);
+    Operation_SafePointer ret = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_exportAllData__SWIG_0(swigCPtr, String_Vector.getCPtr(bundleIDs), destinationPath, async, targetFilename, format, exportInfo, createDatasetFolders, backupDevice), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public Operation_SafePointer exportAllData(String_Vector bundleIDs, string destinationPath, bool async, string targetFilename, string format, bool exportInfo, bool createDatasetFolders) {
-    Operation_SafePointer c = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_exportAllData__SWIG_1(swigCPtr, String_Vector.getCPtr(bundleIDs), destinationPath, async, targetFilename, format, exportInfo, createDatasetFolders), true);
+    Operation_SafePointer ret = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_exportAllData__SWIG_1(swigCPtr, String_Vector.getCPtr(bundleIDs), destinationPath, async, targetFilename, format, exportInfo, createDatasetFolders), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public Operation_SafePointer exportAllData(String_Vector bundleIDs, string destinationPath, bool async, string targetFilename, string format, bool exportInfo) {
-    Operation_SafePointer c = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_exportAllData__SWIG_2(swigCPtr, String_Vector.getCPtr(bundleIDs), destinationPath, async, targetFilename, format, exportInfo), true);
+    Operation_SafePointer ret = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_exportAllData__SWIG_2(swigCPtr, String_Vector.getCPtr(bundleIDs), destinationPath, async, targetFilename, format, exportInfo), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public Operation_SafePointer exportAllData(String_Vector bundleIDs, string destinationPath, bool async, string targetFilename, string format) {
-    Operation_SafePointer c = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_exportAllData__SWIG_3(swigCPtr, String_Vector.getCPtr(bundleIDs), destinationPath, async, targetFilename, format), true);
+    Operation_SafePointer ret = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_exportAllData__SWIG_3(swigCPtr, String_Vector.getCPtr(bundleIDs), destinationPath, async, targetFilename, format), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public Operation_SafePointer exportAllData(String_Vector bundleIDs, string destinationPath, bool async, string targetFilename) {
-    Operation_SafePointer c = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_exportAllData__SWIG_4(swigCPtr, String_Vector.getCPtr(bundleIDs), destinationPath, async, targetFilename), true);
+    Operation_SafePointer ret = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_exportAllData__SWIG_4(swigCPtr, String_Vector.getCPtr(bundleIDs), destinationPath, async, targetFilename), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public Operation_SafePointer exportAllData(String_Vector bundleIDs, string destinationPath, bool async) {
-    Operation_SafePointer c = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_exportAllData__SWIG_5(swigCPtr, String_Vector.getCPtr(bundleIDs), destinationPath, async), true);
+    Operation_SafePointer ret = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_exportAllData__SWIG_5(swigCPtr, String_Vector.getCPtr(bundleIDs), destinationPath, async), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   /// <summary>
   /// logAsExcelbool is used as it stands. The overloads drop arguments from the end.
   /// </summary>
   public Operation_SafePointer detectMalwareActivity(bool backupDevice, string stixFolderPath, string logPath, bool logAsExcelbool, bool async) {
-    Operation_SafePointer c = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_detectMalwareActivity__SWIG_0(swigCPtr, backupDevice, stixFolderPath, logPath, logAsExcelbool, async), true);
+    Operation_SafePointer ret = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_detectMalwareActivity__SWIG_0(swigCPtr, backupDevice, stixFolderPath, logPath, logAsExcelbool, async), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public Operation_SafePointer detectMalwareActivity(bool backupDevice, string stixFolderPath, string logPath, bool logAsExcelbool) {
-    Operation_SafePointer c = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_detectMalwareActivity__SWIG_1(swigCPtr, backupDevice, stixFolderPath, logPath, logAsExcelbool), true);
+    Operation_SafePointer ret = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_detectMalwareActivity__SWIG_1(swigCPtr, backupDevice, stixFolderPath, logPath, logAsExcelbool), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public Operation_SafePointer detectMalwareActivity(bool backupDevice, string stixFolderPath, string logPath) {
-    Operation_SafePointer c = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_detectMalwareActivity__SWIG_2(swigCPtr, backupDevice, stixFolderPath, logPath), true);
+    Operation_SafePointer ret = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_detectMalwareActivity__SWIG_2(swigCPtr, backupDevice, stixFolderPath, logPath), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public Operation_SafePointer detectMalwareActivity(bool backupDevice, string stixFolderPath) {
-    Operation_SafePointer c = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_detectMalwareActivity__SWIG_3(swigCPtr, backupDevice, stixFolderPath), true);
+    Operation_SafePointer ret = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_detectMalwareActivity__SWIG_3(swigCPtr, backupDevice, stixFolderPath), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   /// <summary>
@@ -2296,9 +2296,9 @@ public class iOSDevice : Device {
   /// pending check.
   /// </summary>
   public virtual LegacyOperation_SafePointer reinstallOS(bool erase, string ipswPath) {
-    LegacyOperation_SafePointer c = new LegacyOperation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_reinstallOS(swigCPtr, erase, ipswPath), true);
+    LegacyOperation_SafePointer ret = new LegacyOperation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_reinstallOS(swigCPtr, erase, ipswPath), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   /// <summary>
@@ -2306,21 +2306,21 @@ public class iOSDevice : Device {
   /// then showConnectionWizard, and native code supplies them.
   /// </summary>
   public LegacyOperation_SafePointer updateOS(string ipswPath, bool backupDeviceBeforeInstall, bool showConnectionWizard, LegacyOperation.RunType runType) {
-    LegacyOperation_SafePointer c = new LegacyOperation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_updateOS__SWIG_0(swigCPtr, ipswPath, backupDeviceBeforeInstall, showConnectionWizard, (int)runType), true);
+    LegacyOperation_SafePointer ret = new LegacyOperation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_updateOS__SWIG_0(swigCPtr, ipswPath, backupDeviceBeforeInstall, showConnectionWizard, (int)runType), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public LegacyOperation_SafePointer updateOS(string ipswPath, bool backupDeviceBeforeInstall, bool showConnectionWizard) {
-    LegacyOperation_SafePointer c = new LegacyOperation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_updateOS__SWIG_1(swigCPtr, ipswPath, backupDeviceBeforeInstall, showConnectionWizard), true);
+    LegacyOperation_SafePointer ret = new LegacyOperation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_updateOS__SWIG_1(swigCPtr, ipswPath, backupDeviceBeforeInstall, showConnectionWizard), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public LegacyOperation_SafePointer updateOS(string ipswPath, bool backupDeviceBeforeInstall) {
-    LegacyOperation_SafePointer c = new LegacyOperation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_updateOS__SWIG_2(swigCPtr, ipswPath, backupDeviceBeforeInstall), true);
+    LegacyOperation_SafePointer ret = new LegacyOperation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_updateOS__SWIG_2(swigCPtr, ipswPath, backupDeviceBeforeInstall), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   /// <summary>
@@ -2339,39 +2339,39 @@ public class iOSDevice : Device {
   /// Operation_SafePointer.
   /// </summary>
   public Operation_SafePointer backup(uint backupOptionSet, string backupLabel, bool doNotDeleteThisBackupVersion, VersionedBackupInfo.VersionedBackupReason backupReason, bool showWizard, bool minimalProgress, bool shouldPerformFullBackup, iOSDataset_Vector datasetsToInclude) {
-    Operation_SafePointer c = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_backup__SWIG_0(swigCPtr, backupOptionSet, backupLabel, doNotDeleteThisBackupVersion, (int)backupReason, showWizard, minimalProgress, shouldPerformFullBackup, iOSDataset_Vector.getCPtr(datasetsToInclude)), true);
+    Operation_SafePointer ret = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_backup__SWIG_0(swigCPtr, backupOptionSet, backupLabel, doNotDeleteThisBackupVersion, (int)backupReason, showWizard, minimalProgress, shouldPerformFullBackup, iOSDataset_Vector.getCPtr(datasetsToInclude)), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public Operation_SafePointer backup(uint backupOptionSet, string backupLabel, bool doNotDeleteThisBackupVersion, VersionedBackupInfo.VersionedBackupReason backupReason, bool showWizard, bool minimalProgress, bool shouldPerformFullBackup) {
-    Operation_SafePointer c = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_backup__SWIG_1(swigCPtr, backupOptionSet, backupLabel, doNotDeleteThisBackupVersion, (int)backupReason, showWizard, minimalProgress, shouldPerformFullBackup), true);
+    Operation_SafePointer ret = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_backup__SWIG_1(swigCPtr, backupOptionSet, backupLabel, doNotDeleteThisBackupVersion, (int)backupReason, showWizard, minimalProgress, shouldPerformFullBackup), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public Operation_SafePointer backup(uint backupOptionSet, string backupLabel, bool doNotDeleteThisBackupVersion, VersionedBackupInfo.VersionedBackupReason backupReason, bool showWizard, bool minimalProgress) {
-    Operation_SafePointer c = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_backup__SWIG_2(swigCPtr, backupOptionSet, backupLabel, doNotDeleteThisBackupVersion, (int)backupReason, showWizard, minimalProgress), true);
+    Operation_SafePointer ret = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_backup__SWIG_2(swigCPtr, backupOptionSet, backupLabel, doNotDeleteThisBackupVersion, (int)backupReason, showWizard, minimalProgress), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public Operation_SafePointer backup(uint backupOptionSet, string backupLabel, bool doNotDeleteThisBackupVersion, VersionedBackupInfo.VersionedBackupReason backupReason, bool showWizard) {
-    Operation_SafePointer c = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_backup__SWIG_3(swigCPtr, backupOptionSet, backupLabel, doNotDeleteThisBackupVersion, (int)backupReason, showWizard), true);
+    Operation_SafePointer ret = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_backup__SWIG_3(swigCPtr, backupOptionSet, backupLabel, doNotDeleteThisBackupVersion, (int)backupReason, showWizard), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public Operation_SafePointer backup(uint backupOptionSet, string backupLabel, bool doNotDeleteThisBackupVersion, VersionedBackupInfo.VersionedBackupReason backupReason) {
-    Operation_SafePointer c = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_backup__SWIG_4(swigCPtr, backupOptionSet, backupLabel, doNotDeleteThisBackupVersion, (int)backupReason), true);
+    Operation_SafePointer ret = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_backup__SWIG_4(swigCPtr, backupOptionSet, backupLabel, doNotDeleteThisBackupVersion, (int)backupReason), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public Operation_SafePointer backup(uint backupOptionSet, string backupLabel, bool doNotDeleteThisBackupVersion) {
-    Operation_SafePointer c = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_backup__SWIG_5(swigCPtr, backupOptionSet, backupLabel, doNotDeleteThisBackupVersion), true);
+    Operation_SafePointer ret = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_backup__SWIG_5(swigCPtr, backupOptionSet, backupLabel, doNotDeleteThisBackupVersion), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   /// <summary>
@@ -2380,9 +2380,9 @@ public class iOSDevice : Device {
   /// the call.
   /// </summary>
   public Operation_SafePointer restore(Backup_SafePointer sourceBackup, uint restoreOptionSet, string newDeviceName, bool showWizard) {
-    Operation_SafePointer c = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_restore(swigCPtr, Backup_SafePointer.getCPtr(sourceBackup), restoreOptionSet, newDeviceName, showWizard), true);
+    Operation_SafePointer ret = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_restore(swigCPtr, Backup_SafePointer.getCPtr(sourceBackup), restoreOptionSet, newDeviceName, showWizard), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public Operation_SafePointer resetBackupPassword() {
@@ -2394,15 +2394,15 @@ public class iOSDevice : Device {
   /// null surfaces through the pending check.
   /// </summary>
   public Operation_SafePointer applyBlueprint(string blueprintUID, string logPath, bool showDialogs, ulong deviceNumber) {
-    Operation_SafePointer c = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_applyBlueprint(swigCPtr, blueprintUID, logPath, showDialogs, deviceNumber), true);
+    Operation_SafePointer ret = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_applyBlueprint(swigCPtr, blueprintUID, logPath, showDialogs, deviceNumber), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public Operation_SafePointer applyBlueprintFile(string blueprintPath, string blueprintPassword, string logPath, bool showDialogs, ulong deviceNumber) {
-    Operation_SafePointer c = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_applyBlueprintFile(swigCPtr, blueprintPath, blueprintPassword, logPath, showDialogs, deviceNumber), true);
+    Operation_SafePointer ret = new Operation_SafePointer(NORSANEXToolKitPINVOKE.iOSDevice_applyBlueprintFile(swigCPtr, blueprintPath, blueprintPassword, logPath, showDialogs, deviceNumber), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public void changeBackupPasswordASync(string message) {
@@ -2420,9 +2420,9 @@ public class iOSDevice : Device {
   /// password passed alone lands here and is treated as a message.
   /// </summary>
   public bool changeBackupPassword(string message) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_changeBackupPassword__SWIG_2(swigCPtr, message);
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_changeBackupPassword__SWIG_2(swigCPtr, message);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool changeBackupPassword() {
@@ -2475,15 +2475,15 @@ public class iOSDevice : Device {
   /// uses a separate native entry.
   /// </summary>
   public bool clearPasscodeWithUnlockToken(string unlockToken, Error_OptionalOutParameter error) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_clearPasscodeWithUnlockToken__SWIG_0(swigCPtr, unlockToken, Error_OptionalOutParameter.getCPtr(error));
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_clearPasscodeWithUnlockToken__SWIG_0(swigCPtr, unlockToken, Error_OptionalOutParameter.getCPtr(error));
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool clearPasscodeWithUnlockToken(string unlockToken) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_clearPasscodeWithUnlockToken__SWIG_1(swigCPtr, unlockToken);
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_clearPasscodeWithUnlockToken__SWIG_1(swigCPtr, unlockToken);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool clearPasscodeWithUnlockToken() {
@@ -2503,15 +2503,15 @@ public class iOSDevice : Device {
   }
 
   public bool setWallpapers(string lockScreenPath, string homeScreenPath, Error_OptionalOutParameter error) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_setWallpapers__SWIG_0(swigCPtr, lockScreenPath, homeScreenPath, Error_OptionalOutParameter.getCPtr(error));
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_setWallpapers__SWIG_0(swigCPtr, lockScreenPath, homeScreenPath, Error_OptionalOutParameter.getCPtr(error));
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool setWallpapers(string lockScreenPath, string homeScreenPath) {
-    bool c = NORSANEXToolKitPINVOKE.iOSDevice_setWallpapers__SWIG_1(swigCPtr, lockScreenPath, homeScreenPath);
+    bool ret = NORSANEXToolKitPINVOKE.iOSDevice_setWallpapers__SWIG_1(swigCPtr, lockScreenPath, homeScreenPath);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public bool setWifiPowerState(bool powerState, Error_OptionalOutParameter error) {
@@ -2794,9 +2794,9 @@ public class iOSDevice : Device {
   /// code choose the root. The other fsManager methods below follow the same pattern.
   /// </summary>
   public iOSFSManager_AutoPointer fsManagerRoot(string rootPath) {
-    iOSFSManager_AutoPointer c = new iOSFSManager_AutoPointer(NORSANEXToolKitPINVOKE.iOSDevice_fsManagerRoot__SWIG_0(swigCPtr, rootPath), true);
+    iOSFSManager_AutoPointer ret = new iOSFSManager_AutoPointer(NORSANEXToolKitPINVOKE.iOSDevice_fsManagerRoot__SWIG_0(swigCPtr, rootPath), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public iOSFSManager_AutoPointer fsManagerRoot() {
@@ -2804,9 +2804,9 @@ public class iOSDevice : Device {
   }
 
   public iOSFSManager_AutoPointer fsManagerMedia(string rootPath) {
-    iOSFSManager_AutoPointer c = new iOSFSManager_AutoPointer(NORSANEXToolKitPINVOKE.iOSDevice_fsManagerMedia__SWIG_0(swigCPtr, rootPath), true);
+    iOSFSManager_AutoPointer ret = new iOSFSManager_AutoPointer(NORSANEXToolKitPINVOKE.iOSDevice_fsManagerMedia__SWIG_0(swigCPtr, rootPath), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public iOSFSManager_AutoPointer fsManagerMedia() {
@@ -2814,9 +2814,9 @@ public class iOSDevice : Device {
   }
 
   public iOSFSManager_AutoPointer fsManagerCrashReports(string rootPath) {
-    iOSFSManager_AutoPointer c = new iOSFSManager_AutoPointer(NORSANEXToolKitPINVOKE.iOSDevice_fsManagerCrashReports__SWIG_0(swigCPtr, rootPath), true);
+    iOSFSManager_AutoPointer ret = new iOSFSManager_AutoPointer(NORSANEXToolKitPINVOKE.iOSDevice_fsManagerCrashReports__SWIG_0(swigCPtr, rootPath), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public iOSFSManager_AutoPointer fsManagerCrashReports() {
@@ -2824,27 +2824,27 @@ public class iOSDevice : Device {
   }
 
   public iOSFSManager_AutoPointer fsManagerApp(string appBundleID, string rootPath) {
-    iOSFSManager_AutoPointer c = new iOSFSManager_AutoPointer(NORSANEXToolKitPINVOKE.iOSDevice_fsManagerApp__SWIG_0(swigCPtr, appBundleID, rootPath), true);
+    iOSFSManager_AutoPointer ret = new iOSFSManager_AutoPointer(NORSANEXToolKitPINVOKE.iOSDevice_fsManagerApp__SWIG_0(swigCPtr, appBundleID, rootPath), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public iOSFSManager_AutoPointer fsManagerApp(string appBundleID) {
-    iOSFSManager_AutoPointer c = new iOSFSManager_AutoPointer(NORSANEXToolKitPINVOKE.iOSDevice_fsManagerApp__SWIG_1(swigCPtr, appBundleID), true);
+    iOSFSManager_AutoPointer ret = new iOSFSManager_AutoPointer(NORSANEXToolKitPINVOKE.iOSDevice_fsManagerApp__SWIG_1(swigCPtr, appBundleID), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public iOSFSManager_AutoPointer fsManagerAppRoot(string appBundleID, string rootPath) {
-    iOSFSManager_AutoPointer c = new iOSFSManager_AutoPointer(NORSANEXToolKitPINVOKE.iOSDevice_fsManagerAppRoot__SWIG_0(swigCPtr, appBundleID, rootPath), true);
+    iOSFSManager_AutoPointer ret = new iOSFSManager_AutoPointer(NORSANEXToolKitPINVOKE.iOSDevice_fsManagerAppRoot__SWIG_0(swigCPtr, appBundleID, rootPath), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   public iOSFSManager_AutoPointer fsManagerAppRoot(string appBundleID) {
-    iOSFSManager_AutoPointer c = new iOSFSManager_AutoPointer(NORSANEXToolKitPINVOKE.iOSDevice_fsManagerAppRoot__SWIG_1(swigCPtr, appBundleID), true);
+    iOSFSManager_AutoPointer ret = new iOSFSManager_AutoPointer(NORSANEXToolKitPINVOKE.iOSDevice_fsManagerAppRoot__SWIG_1(swigCPtr, appBundleID), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
-    return c;
+    return ret;
   }
 
   /// <summary>

@@ -728,13 +728,13 @@ namespace NORSANEX.Traits
 
 								continue;
 							var itemRect = new Rect(itemPoint.X, itemPoint.Y, item.ActualWidth, item.ActualHeight);
-							var drag = itemRect.IntersectsWith(selRect);
+							var hit = itemRect.IntersectsWith(selRect);
 							var invert = (_ItemsToInvertSelection != null) && (_ItemsToInvertSelection.Contains(item));
-							// The item is selected when drag differs from invert. A hit that is
+							// The item is selected when hit differs from invert. A hit that is
 							// not inverted becomes selected. A hit that is inverted becomes
 							// deselected. An inverted item that is not hit stays selected.
 							// Anything else becomes deselected.
-							Selector.SetIsSelected(item, !(drag == invert));
+							Selector.SetIsSelected(item, !(hit == invert));
 						}
 						catch
 						{
