@@ -11,9 +11,9 @@ namespace NORSANEX
     public class LegacyMediaTrack : CPPMediaTrack, IDatasetObject, IAccessibleElement
     {
         /// <summary>
-        /// Value 3 combined as flags. KindAny, 2047, is the lowest eleven bits all set.
+        /// Song and music video combined as flags. KindAny, 2047, is the lowest eleven bits all set.
         /// </summary>
-        public const CPPMediaTrack.Kind KindMusicGroup = (CPPMediaTrack.Kind)3;
+        public const CPPMediaTrack.Kind KindMusicGroup = CPPMediaTrack.Kind.KindSong | CPPMediaTrack.Kind.KindMusicVideo;
         public const CPPMediaTrack.Kind KindAny = (CPPMediaTrack.Kind)2047;
 
         public LegacyMediaTrack()
@@ -191,10 +191,10 @@ namespace NORSANEX
         {
             get
             {
-                // With no handle the kind is 0, so no flag is set. KindImageNamed then falls
+                // With no handle the kind is KindUnknown, so no flag is set. KindImageNamed then falls
                 // through to "Clear" unless IsAppleMusic or IsPurchase applies.
                 if (_MediaTrackKind == null)
-                    _MediaTrackKind = (CPPMediaTrack.Kind?)(HasSwigHandle() ? kind() : 0);
+                    _MediaTrackKind = HasSwigHandle() ? kind() : CPPMediaTrack.Kind.KindUnknown;
                 return (CPPMediaTrack.Kind)_MediaTrackKind;
             }
             set
