@@ -101,16 +101,14 @@ public class AppCenter : IDisposable {
   /// null pointer or a decoding failure gives "".
   /// </summary>
   private static string ReadString(IntPtr p) {
-    int offset = 0;
     int count = 0;
 
     if (p == IntPtr.Zero) {
       return "";
     }
 
-    while (Marshal.ReadByte(p, offset) != 0) {
+    while (Marshal.ReadByte(p, count) != 0) {
       count++;
-      offset++;
     }
     try {
       byte[] buffer = new byte[count];

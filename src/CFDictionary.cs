@@ -219,8 +219,7 @@ public class CFDictionary : CFDictionaryPropertyListType, IEnumerable<CFPair>, I
     T result;
     // Checked before this[key], because the implicit IntPtr conversion would throw on null.
     if ((object)key == null) {
-      result = null;
-      return result;
+      return null;
     }
     IntPtr ptr = this[key];
     if (ptr == IntPtr.Zero) {

@@ -29,13 +29,9 @@ public class CoreObject : IDisposable {
   public bool Equals(CoreObject obj) {
       if (obj == null)
           return false;
-      if (obj == null)
-          return false;
 
       // Wrappers of the same native object are equal, matching GetHashCode.
-      Int64 handle = swigCPtr.Handle.ToInt64();
-      Int64 objHandle = obj.swigCPtr.Handle.ToInt64();
-      return (handle == objHandle);
+      return swigCPtr.Handle == obj.swigCPtr.Handle;
   }
 
   public override int GetHashCode() {
@@ -49,10 +45,6 @@ public class CoreObject : IDisposable {
     }
     
     if ((object)obj1 == null || (object) obj2 == null) {
-      return false;
-    }
-    
-    if (obj1 == null || obj2 == null) {
       return false;
     }
 

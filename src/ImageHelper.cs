@@ -71,7 +71,6 @@ namespace NORSANEX
         }
         private static string ReadString(IntPtr p)
         {
-            int pos = 0;
             int num = 0;
             if (p == IntPtr.Zero)
             {
@@ -79,10 +78,9 @@ namespace NORSANEX
                 return "";
             }
             // Bytes are counted up to the first zero byte, so the text must be zero-terminated.
-            while (Marshal.ReadByte(p, pos) != 0)
+            while (Marshal.ReadByte(p, num) != 0)
             {
                 num++;
-                pos++;
             }
             try
             {

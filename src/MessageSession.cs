@@ -129,7 +129,7 @@ namespace NORSANEX
 						bitmapImage.DecodePixelHeight = 96;
 					bitmapImage.EndInit();
 
-					int widthHeight = (int)Math.Min(bitmapImage.PixelWidth, bitmapImage.PixelHeight);
+					int widthHeight = Math.Min(bitmapImage.PixelWidth, bitmapImage.PixelHeight);
 					croppedBitmap.BeginInit();
 					croppedBitmap.Source = bitmapImage;
 					// Continuing the example, 96x192 crops to a 96x96 square at offset (0, 48).

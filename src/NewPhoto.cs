@@ -87,7 +87,7 @@ namespace NORSANEX
         /// </summary>
         public string CacheThumbnailPath { get { return (HasSwigHandle() && cacheThumbnailPath().Length > 0) ? cacheThumbnailPath() : null; } }
         public string CacheMediaPath     { get { return (HasSwigHandle() == false) ? "" : cacheMediaPath(); } }
-        public int VideoRotation         { get { return (HasSwigHandle() == false) ? 0 : (int)videoRotation(); } }
+        public int VideoRotation         { get { return (HasSwigHandle() == false) ? 0 : videoRotation(); } }
 
         public string AssetTypeAsString  { get { return (HasSwigHandle() == false) ? "" : assetTypeAsString(); } }
         public PhotoMomentItem MomentItem { get { return (HasSwigHandle() == false) ? null : momentItem().unsafePointer(); } }
@@ -99,11 +99,7 @@ namespace NORSANEX
         public int Height               { get { return (HasSwigHandle() == false) ? 0    : height(); } }
         public double Duration          { get { return (HasSwigHandle() == false) ? 0    : duration(); } }
         public string DurationAsString  { get { return (HasSwigHandle() == false) ? ""   : durationAsString(); } }
-        /// <summary>
-        /// The native size is an unsigned 64-bit count; the ulong cast happens before widening to
-        /// double, so the zero default and the native value share one conversion path.
-        /// </summary>
-        public double FileSize          { get { return (ulong)((HasSwigHandle() == false) ? 0 : fileSize()); } }
+        public double FileSize          { get { return (HasSwigHandle() == false) ? 0 : fileSize(); } }
         public string FileSizeAsString  { get { return (HasSwigHandle() == false) ? ""   : fileSizeAsString(); } }
 
         public string TypeIdentifier    { get { return (HasSwigHandle() == false) ? ""   : typeIdentifier(); } }

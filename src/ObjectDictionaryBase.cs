@@ -13,7 +13,7 @@ public abstract class ObjectDictionaryBase<TK,TV> where TV : class {
         if(_mObjectForKey == null)
             _mObjectForKey = GetType().GetMethod("objectForKey", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance);
         // If the method is missing or returns something that is not a TV, the result is null.
-        return _mObjectForKey?.Invoke(this, new object[] { key }) as TV ?? default(TV);
+        return _mObjectForKey?.Invoke(this, new object[] { key }) as TV;
     }
 
     public System.Collections.Generic.Dictionary<TK,TV> ToDictionary() {
@@ -23,7 +23,7 @@ public abstract class ObjectDictionaryBase<TK,TV> where TV : class {
             return new System.Collections.Generic.Dictionary<TK,TV>();
         // Empty result when allKeys is missing or returns something that is not IEnumerable. Null
         // keys and null values are skipped.
-        var keysobj = _mAllKeys?.Invoke(this, null) as System.Collections.IEnumerable;
+        var keysobj = _mAllKeys.Invoke(this, null) as System.Collections.IEnumerable;
         if(keysobj == null)
             return new System.Collections.Generic.Dictionary<TK, TV>();
         var coll = new System.Collections.Generic.Dictionary<TK, TV>();

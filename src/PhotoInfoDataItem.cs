@@ -120,10 +120,9 @@ public enum InfoDataItemType {
 /// <value>The type of the item.</value>
 /// <returns type=":NoCodeDocs">NoCodeDocs</returns>
   public PhotoInfoDataItem.InfoDataItemType itemType() {
-    int tmp = NORSANEXToolKitPINVOKE.PhotoInfoDataItem_itemType__SWIG_0(swigCPtr);
     // The cast does not validate, so a native value outside the declared members is passed through
     // unchanged.
-    return (PhotoInfoDataItem.InfoDataItemType)tmp;
+    return (PhotoInfoDataItem.InfoDataItemType)NORSANEXToolKitPINVOKE.PhotoInfoDataItem_itemType__SWIG_0(swigCPtr);
   }
 
 	public void itemType(InfoDataItemType value)

@@ -102,7 +102,7 @@ public class String_Vector : IDisposable, IEnumerable, IList<string>
     set {
       // The count is widened to long, because size() is unsigned. A capacity below the current
       // count is rejected: with 5 items, 3 throws and 10 reserves room for 10.
-      if (value < (long)size())
+      if (value < size())
         throw new ArgumentOutOfRangeException("Capacity");
       reserve((uint)value);
     }

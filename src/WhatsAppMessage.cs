@@ -35,7 +35,7 @@ public class WhatsAppMessage : WhatsAppGenericMessage {
     get {
       // Without a handle this is 0 and native code is not called, so 0 may also mean no native
       // object.
-      return (ulong)(HasSwigHandle()? sortingID() : 0);
+      return HasSwigHandle()? sortingID() : 0;
     } 
   }
 

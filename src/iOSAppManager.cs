@@ -290,9 +290,9 @@ public class iOSAppManager : DatasetMobileManager {
     /// <summary>
     /// Bit flags 1, 2 and 4.
     /// </summary>
-    RequestAppTypeUser = (int)(1 << 0),
-    RequestAppTypeSystem = (int)(1 << 1),
-    RequestAppTypeAll = (int)(1 << 2)
+    RequestAppTypeUser = (1 << 0),
+    RequestAppTypeSystem = (1 << 1),
+    RequestAppTypeAll = (1 << 2)
   }
 
 }

@@ -33,7 +33,7 @@ namespace NORSANEX.Helpers {
         public new TElement Element       {
             // Returns null if an element of a different type was set through the base property.
             get { return base.Element as TElement; }
-            set { base.Element = (UIElement)value; }
+            set { base.Element = value; }
         }
 
         public TypeSelectListener(TElement element, double endDelay = 600) :

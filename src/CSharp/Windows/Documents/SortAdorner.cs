@@ -69,7 +69,7 @@ else geometry = DescendingGeomerty ?? DescendingGeomertyDefault;
 drawingContext.PushTransform(new TranslateTransform(
 AdornedElement.RenderSize.Width / 2, Placement == SortAdornerPlacement.Top ? 1 : AdornedElement.RenderSize.Height - geometry.Bounds.Height - 1));
 // Black fill when no brush is set; a null pen draws no outline.
-drawingContext.DrawGeometry(FillBrush ?? Brushes.Black, StrokePen ?? null, geometry);
+drawingContext.DrawGeometry(FillBrush ?? Brushes.Black, StrokePen, geometry);
 drawingContext.Pop();
 }
 }

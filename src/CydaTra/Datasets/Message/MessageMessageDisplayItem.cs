@@ -104,7 +104,7 @@ namespace CydaTra.Datasets.Message
                 {
                     this._MessageTimeAsString =
                         (this.Item.MessageDate.ToLocalTime().ToString("d") + ", " +
-                        this.Item.MessageDate.ToLocalTime().ToString("HH:mm")); ;
+                        this.Item.MessageDate.ToLocalTime().ToString("HH:mm"));
                 }
                 return _MessageTimeAsString;
             }
@@ -295,7 +295,7 @@ namespace CydaTra.Datasets.Message
                 {
                     this._textMeasurer = new TextMeasurer();
                 }
-                internalHeight += this._textMeasurer.GetEstimatedHeight(this.ErrorText, this.Item.TextFontSize, availableWidth) - 15u;
+                internalHeight += this._textMeasurer.GetEstimatedHeight(this.ErrorText, this.Item.TextFontSize, availableWidth) - 15;
             }
 
 
