@@ -38,7 +38,6 @@ namespace NORSANEX
 				return dtDateTime;
 			}
 		}
-#pragma warning disable
 
 		// Flags for 'formatting' option
 		public enum FormatOptions

@@ -80,9 +80,9 @@ namespace NORSANEX
 			// before any guard is reached, so callers must pass a list, even an empty one.
 			System.Collections.Generic.List<NewPhoto> items = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(displayItems, (PhotoDisplayItem displayItem) => displayItem.Item));
 
-			// The null test can never be true after ToList, but the count test skips the native
-			// call when nothing is visible. An empty list therefore does nothing.
-			if (items == null || System.Linq.Enumerable.Count(items) <= 0)
+			// The count test skips the native call when nothing is visible. An empty list therefore
+			// does nothing.
+			if (items.Count == 0)
 			{
 				return;
 			}
@@ -100,7 +100,7 @@ namespace NORSANEX
 			// Same projection and empty-list rule as UpdateHighPriorityThumbnails.
 			System.Collections.Generic.List<NewPhoto> items = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(displayItems, (PhotoDisplayItem displayItem) => displayItem.Item));
 
-			if (items == null || System.Linq.Enumerable.Count(items) <= 0)
+			if (items.Count == 0)
 			{
 				return;
 			}

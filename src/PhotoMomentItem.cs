@@ -34,9 +34,8 @@ public class PhotoMomentItem : CoreObject {
       if (_DateRangeAsString == null) {
         if (HasSwigHandle()) {
           // Integer division gives whole days since the epoch, e.g. 90000 and 100000 both give day
-          // 1, so they count as one day. Multiplying both sides by the same factor leaves the
-          // result of the comparison unchanged.
-          if (startDate() / (24 * 3600) * 8640 == endDate() / (24 * 3600) * 8640) {
+          // 1, so they count as one day.
+          if (startDate() / (24 * 3600) == endDate() / (24 * 3600)) {
             // If both fall on the same day, only the end date is shown.
             _DateRangeAsString = DateTime.SystemDateTimeFromUnixTimestamp(endDate()).ToLocalTime().ToString("d");
           } else {

@@ -103,8 +103,7 @@ namespace NORSANEX
             }
 
             // If path is relative...
-            else if (
-                Regex.Match(path, @"^[a-z]:", RegexOptions.IgnoreCase).Success == false)
+            else
             {
                 // Any other path, including a UNC path, is tested here. Path.Combine returns a
                 // rooted second argument unchanged, so "\\srv\x.lnk" is still tested as is.

@@ -72,7 +72,7 @@ namespace NORSANEX.Data {
             DataFilter prev;
             bool matches;
 
-            foreach (object obj in (UnfilteredData ?? new object[0]))
+            foreach (object obj in UnfilteredData)
             {
                 if (obj == null) continue;
 

@@ -163,7 +163,7 @@ namespace NORSANEX.Traits
 					// _InitializeElements picks it up on Loaded.
 					_AllowsRectangleSelection = true;
 					} else {
-						if (!value && _AllowsRectangleSelection) {
+						if (_AllowsRectangleSelection) {
 							Debug.Log("AllowsRectangleSelection cannot be det to false after having set it to true once...\nThis still has to be done...");
 						}
 					}

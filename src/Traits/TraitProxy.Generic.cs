@@ -141,12 +141,11 @@ namespace NORSANEX.Traits
                         isGood = false;
                     }
                     else if( trait.PropertyType == Trait.PropertyAccess.GETSET &&
-                             (  traitProperty == null || ! traitProperty.CanWrite ) )
+                             ! traitProperty.CanWrite )
                     {
                         isGood = false;
                     }
                     else if( trait.PropertyType == Trait.PropertyAccess.GETONLY &&
-                             traitProperty != null &&
                              traitProperty.CanWrite )
                     {
                         isGood = false;

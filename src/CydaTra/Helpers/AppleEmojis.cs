@@ -45,8 +45,7 @@ namespace CydaTra.Helpers
                     {                        
                         BaselineAlignment = BaselineAlignment.Center
                     };
-                    if (UIInline != null)
-                        textBlock.Inlines.Add(UIInline);
+                    textBlock.Inlines.Add(UIInline);
                 }
                 else
                 {

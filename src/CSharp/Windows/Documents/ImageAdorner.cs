@@ -10,7 +10,7 @@ public Point Position
 {
 get
 {
-// When either coordinate is below 1, the last accepted position is drawn instead, so an
+// When both coordinates are below 1, the last accepted position is drawn instead, so an
 // off-element point never moves the image.
 if (_Position.X < 1 && _Position.Y < 1) return _LastPosition;
 return _Position;

@@ -20,9 +20,9 @@ return new UTF16StringMarshaler();
 });
 
 /// <summary>
-/// Hides the base GetInstance; the cookie is ignored and the singleton is always returned.
+/// The cookie is ignored and the singleton is always returned.
 /// </summary>
-new public static ICustomMarshaler GetInstance(string cookie)
+public static ICustomMarshaler GetInstance(string cookie)
 {
 return LazyInstance.Value;
 }

@@ -19,9 +19,9 @@ return new UTF8StringMarshaler();
 });
 
 /// <summary>
-/// Hides the base GetInstance and ignores the cookie.
+/// Ignores the cookie.
 /// </summary>
-new public static ICustomMarshaler GetInstance(string cookie)
+public static ICustomMarshaler GetInstance(string cookie)
 {
 return LazyInstance.Value;
 }
