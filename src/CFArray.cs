@@ -43,7 +43,7 @@ public class CFArray : CFArrayPropertyListType, System.Collections.Generic.IEnum
     if (CurrentIterator == null)
       CurrentIterator = begin();
     else
-      CurrentIterator = CurrentIterator.Increment();
+      CurrentIterator.Increment();
     // A fresh end() iterator is built on each step, so a change to the array's length while
     // looping is seen on the next comparison.
     return CurrentIterator.IsNotEqual(end());

@@ -273,7 +273,7 @@ public class CFDictionary : CFDictionaryPropertyListType, IEnumerable<CFPair>, I
     if (CurrentIterator == null) {
       CurrentIterator = begin();
     } else {
-      CurrentIterator = CurrentIterator.Increment();
+      CurrentIterator.Increment();
     }
     return CurrentIterator.IsNotEqual(end());
   }

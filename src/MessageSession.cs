@@ -111,11 +111,11 @@ namespace NORSANEX
 		{
 			if (imageSource.Length > 0)
 			{
-				// Decoded once at full size only to learn the orientation before the scaled
-				// decode.
-				BitmapSource tmpBitmapSource = new BitmapImage(new Uri(imageSource));
 				try
 				{
+					// Decoded once at full size only to learn the orientation before the scaled
+					// decode.
+					BitmapSource tmpBitmapSource = new BitmapImage(new Uri(imageSource));
 					//Create a smaller image at decode time to save space
 					BitmapImage bitmapImage = new BitmapImage();
 					CroppedBitmap croppedBitmap = new CroppedBitmap();

@@ -44,6 +44,28 @@ namespace NORSANEX.Tests
         }
 
         [Fact]
+        public void CFContainersKeepTheirPlaceThroughACollection()
+        {
+            var array = new CFArray();
+            var plist = new CFDictionary();
+            foreach (var name in new[] { "a", "b", "c" })
+            {
+                array.AppendValue(new CFString(name).GetCFObject());
+                plist.SetValue(name, new CFNumber(1));
+            }
+
+            Assert.Equal(3, array.Cast<System.IntPtr>().Count(_ => Collected()));
+            Assert.Equal(3, plist.Count(_ => Collected()));
+        }
+
+        private static bool Collected()
+        {
+            System.GC.Collect();
+            System.GC.WaitForPendingFinalizers();
+            return true;
+        }
+
+        [Fact]
         public void StoreKindComesFromTheStore()
         {
             var contact = new Contact();
