@@ -177,7 +177,7 @@ nx_val nx_call(const char *cls, const char *op, const char *slotname, int self, 
       int64_t d = (IS("Increment Plus") ? 1 : -1) * (argc && IS("Plus Minus") ? i0 : 1);
       obj *x = argc ? copy(o, o->cls) : o;       /* prefix steps itself; Plus/Minus move a copy; postfix returns the old place */
       if (IS("Plus Minus")) x->pos += d;
-      else { o->pos += d; if (!argc) x->pos = o->pos; }
+      else o->pos += d;
       r = nx_p(x);
       goto out;
     }
